@@ -606,6 +606,7 @@ namespace SMSWidget
                     saveGroupHashTable = (System.Collections.Hashtable)bf.Deserialize(stream);
 
                 size = saveGroupHashTable.Count;
+                phoneAddrBookGrpList = saveGroupHashTable;
 
             }
             catch (Exception)
@@ -959,6 +960,68 @@ namespace SMSWidget
 
         #endregion
 
+
+        /// <summary>
+        /// 시작 폴더의 BinaryFormatter Hashtable 파일을 읽는다. 파일이 없거나 읽을 수 없으면 빈 Hashtable.
+        /// </summary>
+        private Hashtable loadFromFile_BookFotFile(string filename)
+        {
+            Hashtable phoneAddrBook = new Hashtable();
+            try
+            {
+                BinaryFormatter deserializer = new BinaryFormatter();
+                using (FileStream fs = File.OpenRead(sHOMEDIRECTORY + "\\" + filename))
+                {
+                    phoneAddrBook = (Hashtable)deserializer.Deserialize(fs);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return phoneAddrBook;
+        }
+
+        /// <summary>
+        /// 주소록 파일에 든 번호의 건수
+        /// </summary>
+        private int getItemCount(string filename)
+        {
+            return loadFromFile_BookFotFile(filename).Count;
+        }
+
+        /// <summary>
+        /// 주소록이나 수신거부목록 파일을 쓴 뒤에 부른다: 수신거부목록, 현재 주소록과
+        /// 주소록 그룹 목록(건수 포함)을 파일에서 다시 읽어 화면에 반영한다.
+        /// </summary>
+        public void bDefaultAddressBook_RejectPhoneList()
+        {
+            RejectphoneList = loadFromFile_BookFotFile(sRcvPhoneNo_FileName);
+
+            string current = textBox_AddrBook.Text;
+            if (current.Length > 0 && phoneAddrBookGrpList.ContainsKey(current))
+                phoneAddrBookforFile = loadFromFile_BookFotFile(phoneAddrBookGrpList[current].ToString());
+
+            ArrayList grps = new ArrayList();
+            foreach (DictionaryEntry grp in phoneAddrBookGrpList)
+            {
+                if (!grp.Key.ToString().Equals("0.수신거부"))
+                    grps.Add(grp.Key.ToString());
+            }
+            grps.Sort();
+
+            comboBox_SelectedAddrBook.Items.Clear();
+            checkedListBox_AddrGrp.Items.Clear();
+            comboBox_AddrInRcvList.Items.Clear();
+            foreach (string grp in grps)
+            {
+                comboBox_SelectedAddrBook.Items.Add(grp);
+                checkedListBox_AddrGrp.Items.Add(grp);
+                comboBox_AddrInRcvList.Items.Add(grp + " , [" + getItemCount(phoneAddrBookGrpList[grp].ToString()) + "] 건");
+            }
+            if (grps.Contains(current))
+                comboBox_SelectedAddrBook.SelectedItem = current;
+            label_TitleAddrBook.Text = "주소록 " + checkedListBox_AddrGrp.Items.Count + " 건";
+        }
 
         private bool IsInsideHomeDirectory(string fileName)
         {

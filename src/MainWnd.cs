@@ -26,6 +26,25 @@ namespace SMSWidget
         public Hashtable phoneAddrBookList = new Hashtable();
         public Hashtable phoneAddrBookforFile = new Hashtable();
         int intSendType = 1;
+        Network net;
+        int intCursorPos = 0;
+        string SmsString = "";
+        ArrayList ReturnPhoneNoList = new ArrayList();
+        ArrayList SmsFolderList = new ArrayList();
+        ArrayList OrderList = new ArrayList();
+        Hashtable RcvPhoneNoList = new Hashtable();
+        string sHOMEDIRECTORY;
+        Hashtable phoneAddrBookGrpList = new Hashtable();
+        string strMyId = "";
+        string strMyPwd = "";
+        bool bLoginResult = false;
+        Hashtable RejectphoneList = new Hashtable();
+        string gStartDay;
+        string gEndDay;
+        SMSWidgetLoginW Loginfrm;
+        SMSWidgetReturnPhoneNoW ReturnPhoneNofrm;
+        SMSWidgetResultDetailW DetailRDfrm;
+        SMSWidgetFilterW FilterMergefrm;
 
         public MainWnd() 
         {

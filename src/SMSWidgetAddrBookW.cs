@@ -805,6 +805,107 @@ namespace SMSWidget
         }
 
         /// <summary>
+        /// 텍스트 파일(한 줄에 "번호" 또는 "번호,이름")이나 엑셀 파일(1열 번호, 2열 이름, 헤더 없음)을 읽어
+        /// "번호" 또는 "번호,이름" 목록을 돌려준다. 번호의 '-'는 지우고, 번호가 아닌 줄은 skipped 로 센다.
+        /// 수신대상자, 주소록, 수신거부의 파일 입력이 모두 이 함수로 읽는다.
+        /// </summary>
+        public static ArrayList ReadAddrFile(String fileName, out int skipped)
+        {
+            ArrayList lines = new ArrayList();
+            String ext = Path.GetExtension(fileName).ToLower();
+            if (ext == ".xls" || ext == ".xlsx")
+            {
+                Excel.Application app = new Excel.Application();
+                Excel.Workbook book = app.Workbooks.Open(fileName);
+                Excel.Worksheet sheet = (Excel.Worksheet)book.Worksheets[1];
+                int rowCount = sheet.UsedRange.Rows.Count;
+                for (int row = 1; row <= rowCount; row++)
+                {
+                    object number = ((Excel.Range)sheet.Cells[row, 1]).Value2;
+                    object name = ((Excel.Range)sheet.Cells[row, 2]).Value2;
+                    String line = number is double ? ((double)number).ToString("0") : Convert.ToString(number);
+                    if (name != null)
+                        line += "," + name;
+                    lines.Add(line);
+                }
+                book.Close(false);
+                app.Quit();
+            }
+            else
+            {
+                lines.AddRange(File.ReadAllLines(fileName, System.Text.Encoding.Default));
+            }
+
+            ArrayList entries = new ArrayList();
+            skipped = 0;
+            foreach (String line in lines)
+            {
+                String[] sArray = line.Split(',');
+                String sPhoneNumber = sArray[0].Trim().Replace("-", "");
+                double dPhoneNumber;
+                if (!double.TryParse(sPhoneNumber, out dPhoneNumber))
+                {
+                    skipped++;
+                    continue;
+                }
+                String sName = sArray.Length > 1 ? sArray[1].Trim() : "";
+                entries.Add(sName.Length > 0 ? sPhoneNumber + "," + sName : sPhoneNumber);
+            }
+            return entries;
+        }
+
+        /// <summary>
+        /// 파일추가: 텍스트, 엑셀 파일의 번호(와 이름)를 목록에 더한다.
+        /// </summary>
+        private void button_ViewEditOpenAddrBook_Click(object sender, EventArgs e)
+        {
+            openFileDialog_ViewEditOpenAddrBook.FileName = "";
+            if (openFileDialog_ViewEditOpenAddrBook.ShowDialog() == DialogResult.OK)
+            {
+                AddFile(openFileDialog_ViewEditOpenAddrBook.FileName);
+            }
+        }
+
+        /// <summary>
+        /// 리스트뷰 위에 놓은 파일들의 번호(와 이름)를 목록에 더한다.
+        /// </summary>
+        private void listView_AddrBook_DragDrop(object sender, DragEventArgs e)
+        {
+            foreach (String fileName in (String[])e.Data.GetData(DataFormats.FileDrop))
+            {
+                AddFile(fileName);
+            }
+        }
+
+        public void AddFile(String fileName)
+        {
+            int dup;
+            ArrayList entries = ReadAddrFile(fileName, out dup);
+            int added = 0;
+            curCount = listView_AddrBook.Items.Count;
+            foreach (String entry in entries)
+            {
+                String[] sArray = entry.Split(',');
+                if (searchPhone(sArray[0]) || GlobalObj.ContainsKey(entry))
+                {
+                    dup++;
+                    continue;
+                }
+                GlobalObj.Add(entry, "");
+                ListViewItem itemx = new ListViewItem("", 0);
+                itemx.SubItems.Add(curCount.ToString());
+                itemx.SubItems.Add(sArray[0]);
+                itemx.SubItems.Add(sArray.Length > 1 ? sArray[1] : "");
+                listView_AddrBook.Items.Add(itemx);
+                curCount++;
+                added++;
+            }
+            label_TotalCountAddrBook.Text = GlobalObj.Count + "건";
+            label_DupAddrBook.Text = added + "건 추가 , " + dup + "건 중복제거";
+            bSaveNeed = true;
+        }
+
+        /// <summary>
         /// 리스트뷰의 컨텍스트 메뉴가 바뀌면 호출되는 이벤트
         /// </summary>
         private void AddressBookListviewContextMenu(object sender, EventArgs e)

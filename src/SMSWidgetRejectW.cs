@@ -870,6 +870,55 @@ namespace SMSWidget
         
         }
 
+        /// <summary>
+        /// 파일추가: 텍스트, 엑셀 파일의 번호를 수신거부목록에 더한다.
+        /// </summary>
+        private void button_ViewEditOpenReject_Click(object sender, EventArgs e)
+        {
+            openFileDialog_ViewEditOpenReject.FileName = "";
+            if (openFileDialog_ViewEditOpenReject.ShowDialog() == DialogResult.OK)
+            {
+                AddFile(openFileDialog_ViewEditOpenReject.FileName);
+            }
+        }
+
+        private void listView_Reject_DragDrop(object sender, DragEventArgs e)
+        {
+            foreach (string fileName in (string[])e.Data.GetData(DataFormats.FileDrop))
+            {
+                AddFile(fileName);
+            }
+        }
+
+        public void AddFile(string fileName)
+        {
+            int dup;
+            ArrayList entries = SMSWidgetAddrBookW.ReadAddrFile(fileName, out dup);
+            string initDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            int added = 0;
+            curCount = listView_Reject.Items.Count;
+            foreach (string entry in entries)
+            {
+                string tmpStr = entry.Split(',')[0];
+                if (GlobalObj.Contains(tmpStr))
+                {
+                    dup++;
+                    continue;
+                }
+                GlobalObj.Add(tmpStr, initDate);
+                ListViewItem lvitem = new ListViewItem("", 0);
+                lvitem.SubItems.Add(curCount.ToString());
+                lvitem.SubItems.Add(tmpStr);
+                lvitem.SubItems.Add(initDate);
+                listView_Reject.Items.Add(lvitem);
+                curCount++;
+                added++;
+            }
+            label_DupReject.Text = added + "건 추가 , " + dup + "건 중복제거";
+            label_TotalCountReject.Text = GlobalObj.Count + "건";
+            bSaveNeed = true;
+        }
+
         private void SMSWidgetRejectW_Closing(object sender, FormClosingEventArgs e)
         {
             if (bSaveNeed)
