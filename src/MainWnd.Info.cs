@@ -79,7 +79,16 @@ namespace SMSWidget
         /// </summary>
         private void customizeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start(net.getServerURL() + "rctwidget.do?rctcode=" + userObject.rctcode);
+            string url = net.getServerURL() + "rctwidget.do?rctcode=" + userObject.rctcode;
+            setResultStatus("RCT 위젯 서비스 " + url);
+            try
+            {
+                Process.Start(url);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                MessageBox.Show("브라우저를 열 수 없습니다.\r\n" + url);
+            }
         }
         #endregion
     }
