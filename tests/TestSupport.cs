@@ -60,8 +60,9 @@ namespace SMSWidget.Tests
         }
 
         /// <summary>
-        /// Runs action; each window it opens modally is handed to onForm, and each message box is
-        /// answered with answer. Returns the message boxes' texts.
+        /// Runs action; each window it opens modally is handed to onForm (outside the timer, so that
+        /// onForm's own message boxes are answered too), and each message box is answered with
+        /// answer. Returns the message boxes' texts.
         /// </summary>
         public static List<string> Dialogs(Action action, DialogResult answer = DialogResult.Yes, Action<Form> onForm = null)
         {
@@ -81,7 +82,7 @@ namespace SMSWidget.Tests
                         form.DialogResult = answer;
                     }
                     else if (onForm != null)
-                        onForm(form);
+                        form.BeginInvoke(onForm, form);
                 }
             };
             timer.Start();
