@@ -1020,6 +1020,8 @@ namespace SMSWidget
             }
             if (grps.Contains(current))
                 comboBox_SelectedAddrBook.SelectedItem = current;
+            else
+                comboBox_SelectedAddrBook.Text = "";
             label_TitleAddrBook.Text = "주소록 " + checkedListBox_AddrGrp.Items.Count + " 건";
         }
 
