@@ -774,7 +774,7 @@ namespace SMSWidget
             }
             bSaveNeed = true;
             label_TotalCountReject.Text = GlobalObj.Count + "건";
-            label_DupReject.Text = "1 건 추가";
+            label_DupReject.Text = real + " 건 추가";
         }
 
         private void button_SearchReject_Click(object sender, System.EventArgs e)

@@ -30,55 +30,63 @@ namespace SMSWidget
             openFileDialog_Splite.FileName = "";
             if (openFileDialog_Splite.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-                // Cleared so that a new load replaces the previous list instead of adding to it.
-                splitesource.Clear();
+                LoadSourceFile(openFileDialog_Splite.FileName);
+            }
+        }
 
-                textBox_SpliteSourceName.Text = openFileDialog_Splite.FileName;
-                int cnt;
-                string fileExpStr = System.IO.Path.GetExtension(openFileDialog_Splite.FileName);
-                // Output files are named from this path without its extension, so list.txt yields
-                // list_1.txt to list_N.txt in the same folder. It is set before the extension
-                // check.
-                gFileName = openFileDialog_Splite.FileName.Substring(0, openFileDialog_Splite.FileName.Length - fileExpStr.Length);
-                label_Result.Text = "처리결과 :파일이 로딩됨";
-                if (fileExpStr == ".txt")
+        /// <summary>
+        /// 원본파일: .txt 파일의 번호를 분할할 목록으로 읽는다.
+        /// </summary>
+        public void LoadSourceFile(string fileName)
+        {
+            Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+            // Cleared so that a new load replaces the previous list instead of adding to it.
+            splitesource.Clear();
+
+            textBox_SpliteSourceName.Text = fileName;
+            int cnt;
+            string fileExpStr = System.IO.Path.GetExtension(fileName);
+            // Output files are named from this path without its extension, so list.txt yields
+            // list_1.txt to list_N.txt in the same folder. It is set before the extension
+            // check.
+            gFileName = fileName.Substring(0, fileName.Length - fileExpStr.Length);
+            label_Result.Text = "처리결과 :파일이 로딩됨";
+            if (fileExpStr == ".txt")
+            {
+                string str;
+                System.IO.StreamReader f = new System.IO.StreamReader(fileName);
+                cnt = 0;
+                while ((str = f.ReadLine()) != null)
                 {
-                    string str;
-                    System.IO.StreamReader f = new System.IO.StreamReader(openFileDialog_Splite.FileName);
-                    cnt = 0;
-                    while ((str = f.ReadLine()) != null)
+                    string str1 = str.Trim();
+                    string str2 = str1;
+                    str1 = str2.Replace("-", "");
+                    double n;
+                    // A blank line fails to parse, just like text, and ends the load. Numbers
+                    // read before it stay in splitesource.
+                    bool isNumeric = double.TryParse(str1, out n);
+                    if (isNumeric)
                     {
-                        string str1 = str.Trim();
-                        string str2 = str1;
-                        str1 = str2.Replace("-", "");
-                        double n;
-                        // A blank line fails to parse, just like text, and ends the load. Numbers
-                        // read before it stay in splitesource.
-                        bool isNumeric = double.TryParse(str1, out n);
-                        if (isNumeric)
-                        {
-                            splitesource.Add(str1);
-                            cnt++;
-                        }
-                        else 
-                        {
-                            MessageBox.Show("지원하지 않는 형식의 파일입니다.");
-                            return;
-                        }
-
+                        splitesource.Add(str1);
+                        cnt++;
+                    }
+                    else 
+                    {
+                        MessageBox.Show("지원하지 않는 형식의 파일입니다.");
+                        return;
                     }
 
                 }
-                else 
-                {
-                    MessageBox.Show(".txt 확장자 파일을 지원합니다.");
-                    return;
-                }
 
-                label_Result.Text = "처리결과 :로딩건수" + cnt + "건";
-  
             }
+            else 
+            {
+                MessageBox.Show(".txt 확장자 파일을 지원합니다.");
+                return;
+            }
+
+            label_Result.Text = "처리결과 :로딩건수" + cnt + "건";
+  
         }
 
         private void button_Close_Click(object sender, EventArgs e)
