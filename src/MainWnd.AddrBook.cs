@@ -44,7 +44,7 @@ namespace SMSWidget
         {
             string grpname = textBox_AddrNameAddrBook.Text.Trim();
             string fileName = userObject.userid + "-SMSWidget-ADDEGRP-" + grpname + ".dat";
-            if (grpname.Length == 0 || !IsInsideHomeDirectory(sHOMEDIRECTORY + "/" + fileName))
+            if (grpname.Length == 0 || grpname.IndexOfAny(new char[] { '/', '\\' }) >= 0)
             {
                 MessageBox.Show("주소록 이름을 입력하세요");
                 return;
