@@ -14,17 +14,7 @@ namespace SMSWidget
             this.order = order;
             InitializeComponent();
 
-            DateTime sendtime = DateTime.Now;
-            if (!string.IsNullOrEmpty(order.sendtime))
-            {
-                try
-                {
-                    sendtime = Convert.ToDateTime(order.sendtime);
-                }
-                catch (FormatException)
-                {
-                }
-            }
+            DateTime sendtime = Convert.ToDateTime(order.sendtime);
             dateTimePicker_Day.Value = sendtime;
             dateTimePicker_Time.Value = sendtime;
         }

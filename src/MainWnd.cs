@@ -629,7 +629,7 @@ namespace SMSWidget
             }
            
             double dbBalance = user.currentmoney - user.possiblemoney;
-            double dbSendFare = RcvPhoneNoList.Count * userObject.smsfare;
+            double dbSendFare = RcvPhoneNoList.Count * (Encoding.Default.GetByteCount(textBox_SmsWiget.Text.Replace("\r", "")) > 80 ? userObject.mmsfare : userObject.smsfare);
             toolStripStatusLabelMoney.Text = userObject.name + "님의 충전금 : " + string.Format("{0:0.00}", dbBalance) + "원";
             if ((dbBalance - dbSendFare) < 0)
              {

@@ -39,7 +39,6 @@ namespace SMSWidget
             for (int i = 0; i < this.checkedListBox_ReturnPhoneNo.Items.Count; i++)
             {
                 string text = this.checkedListBox_ReturnPhoneNo.Items[i].ToString();
-                System.Windows.Forms.MessageBox.Show(" strItem =" + text);
                 arrayList_ReturnPhoneNo.Add(this.checkedListBox_ReturnPhoneNo.Items[i].ToString());
             }
             this.mainWnd.setReturnPhoneNoList(arrayList_ReturnPhoneNo);
