@@ -69,8 +69,11 @@ namespace SMSWidget.Tests
             List<string> texts = new List<string>();
             HashSet<Form> seen = new HashSet<Form>();
             Timer timer = new Timer { Interval = 50 };
+            int level = ++depth;
             timer.Tick += delegate
             {
+                if (level != depth)
+                    return;
                 foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
                 {
                     if (!form.Visible || !seen.Add(form))
@@ -93,9 +96,13 @@ namespace SMSWidget.Tests
             finally
             {
                 timer.Dispose();
+                depth--;
             }
             return texts;
         }
+
+        /// <summary>How many Dialogs calls are running; only the innermost answers.</summary>
+        static int depth;
 
         static IEnumerable<Form> Cast(this FormCollection forms)
         {
