@@ -181,16 +181,19 @@ namespace SMSWidget
         /// </summary>
         private void saveToFile_BookForFile(string fileName, Hashtable book)
         {
+            saveAndUploadFile(fileName, book, "http://sms.example/SMSSERVER/main/pcAddrFileUpload.do?userid=" + userObject.userid + "&type=addrgrp");
+        }
+
+        /// <summary>
+        /// Hashtable 을 시작 폴더의 fileName 에 저장하고 url 로 올린다.
+        /// </summary>
+        private void saveAndUploadFile(string fileName, Hashtable book, string url)
+        {
             string filePath = sHOMEDIRECTORY + "\\" + fileName;
             using (Stream stream = File.Create(filePath))
             {
                 new BinaryFormatter().Serialize(stream, book);
             }
-            uploadFile("http://sms.example/SMSSERVER/main/pcAddrFileUpload.do?userid=" + userObject.userid + "&type=addrgrp", filePath);
-        }
-
-        private void uploadFile(string url, string filePath)
-        {
             try
             {
                 new WebClient().UploadFile(url, filePath);

@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 
 namespace SMSWidget
@@ -82,13 +80,8 @@ namespace SMSWidget
         /// </summary>
         private void saveRejectList()
         {
-            string filePath = sHOMEDIRECTORY + "\\" + sRcvPhoneNo_FileName;
-            using (Stream stream = File.Create(filePath))
-            {
-                new BinaryFormatter().Serialize(stream, RejectphoneList);
-            }
+            saveAndUploadFile(sRcvPhoneNo_FileName, RejectphoneList, "http://www.sms-service.example/SMSAPP/main/pcAddrFileUpload.do?userid=" + userObject.userid + "&type=reject");
             bDefaultAddressBook_RejectPhoneList();
-            uploadFile("http://www.sms-service.example/SMSAPP/main/pcAddrFileUpload.do?userid=" + userObject.userid + "&type=reject", filePath);
         }
         #endregion
     }
