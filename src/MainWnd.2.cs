@@ -336,6 +336,11 @@ namespace SMSWidget
         /// <param name="e"></param>
         private void button_SetSmsFolder_Click(object sender, EventArgs e)
         {
+            if (listView_SmsFolder.FocusedItem == null)
+            {
+                MessageBox.Show("항목을 체크하신 후 다시 시도하시기 바랍니다.");
+                return;
+            }
 
             int SmsFolderIndex = Convert.ToInt32(listView_SmsFolder.FocusedItem.SubItems[0].Text);
 
@@ -354,6 +359,11 @@ namespace SMSWidget
         /// <param name="e"></param>
         private void button_DelSmsFolder_Click(object sender, EventArgs e)
         {
+            if (listView_SmsFolder.FocusedItem == null)
+            {
+                MessageBox.Show("항목을 체크하신 후 다시 시도하시기 바랍니다.");
+                return;
+            }
 
             int SmsFolderIndex = Convert.ToInt32(listView_SmsFolder.FocusedItem.SubItems[0].Text);
 
@@ -628,6 +638,7 @@ namespace SMSWidget
 
                     string downfilename = null;
 
+                    try {
                     foreach (AddrGrp grp in grps) {
 
                         if (grp.grpname == "0.수신거부") {
@@ -664,6 +675,15 @@ namespace SMSWidget
 
                     //파일 생성 
                     AddrBookgroupFileSave();
+                    }
+                    catch (Exception)
+                    {
+                        toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다. 네트웍을 확인하시기 바랍니다.";
+                    }
+                    finally
+                    {
+                        client.Dispose();
+                    }
                 }
                 else
                 {
@@ -895,6 +915,12 @@ namespace SMSWidget
                     i = Convert.ToInt32(item.SubItems[0].Text);
                     checkCount++;
                 }
+            }
+
+            if (checkCount == 0)
+            {
+                MessageBox.Show("항목을 체크하신 후 다시 시도하시기 바랍니다.");
+                return;
             }
 
             Order order = ((Order)OrderList[i]);

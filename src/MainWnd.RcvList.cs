@@ -35,8 +35,8 @@ namespace SMSWidget
         private void button_DirectInRcvList_Click(object sender, EventArgs e)
         {
             string number = textBox_DirectInRcvList.Text.Trim().Replace("-", "");
-            double dPhoneNumber;
-            if (!double.TryParse(number, out dPhoneNumber) || number.Length < 4)
+            long lPhoneNumber;
+            if (!long.TryParse(number, System.Globalization.NumberStyles.None, null, out lPhoneNumber) || number.Length < 4)
             {
                 MessageBox.Show("정상적인 번호가 아닙니다..!");
                 return;

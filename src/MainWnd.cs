@@ -349,9 +349,9 @@ namespace SMSWidget
                 temp = temp.Replace("\r", "");
                 temp = temp.Replace("\n", "");
                 item.SubItems.Add(temp);
-                item.SubItems.Add(String.Format("{0:0,0}", order.requestcnt.ToString()));
-                item.SubItems.Add(String.Format("{0:0,0}", order.successcnt.ToString()));
-                item.SubItems.Add(String.Format("{0:0,0}", order.failcnt.ToString()));
+                item.SubItems.Add(String.Format("{0:#,0}", order.requestcnt));
+                item.SubItems.Add(String.Format("{0:#,0}", order.successcnt));
+                item.SubItems.Add(String.Format("{0:#,0}", order.failcnt));
                 int status = Convert.ToInt32(order.transstatus);
                 if (status == 4)
                 {
@@ -493,6 +493,9 @@ namespace SMSWidget
                     string phonenum = ReturnPhoneNoList[i] as string;
                     key.SetValue(strkey, phonenum);
                 }
+                for (int i = ReturnPhoneNoList.Count; i < 10; i++)
+                    key.DeleteValue("ReturnPhone" + i.ToString(), false);
+                key.Close();
             }
             catch (Exception)
             {
@@ -696,8 +699,16 @@ namespace SMSWidget
                                 if (MessageBox.Show(SendMessage1, Message1, MessageBoxButtons.YesNo) == DialogResult.Yes)
                                 {
                                     System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-                                    net.setOrder(order, RcvPhoneNoList);
+                                    bool bOrdered = net.setOrder(order, RcvPhoneNoList);
                                     System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;               
+                                    if (!bOrdered)
+                                    {
+                                        if (net.getRetCode() == -3)
+                                            this.toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
+                                        else
+                                            MessageBox.Show("발송하지 못했습니다. 다시 시도하시기 바랍니다.");
+                                        return;
+                                    }
                                 }
                                 else return;
                             ArrayList RetrunPhoneList = new ArrayList();

@@ -1175,7 +1175,6 @@ namespace SMSWidget
             // JSON String 생성 완료
 
 
-            int retcode;
             try
             {
                 HttpWebRequest wr = (HttpWebRequest)WebRequest.Create(totalUrl);
@@ -1234,6 +1233,7 @@ namespace SMSWidget
             }
             catch (Exception e)
             {
+                retcode = (int)SmsApi.eRetCode.RC_EXCEPTION_ERR;
                 return null;
             }
 

@@ -53,20 +53,20 @@ namespace SMSWidget
         {
             System.Windows.Forms.CheckedListBox.ObjectCollection items = this.checkedListBox_ReturnPhoneNo.Items;
             string text = this.textBox_ReturnPhoneNo.Text.Trim();
-            double num;
-            if (!System.Double.TryParse(text, out num))
+            long num;
+            if (!System.Int64.TryParse(text, System.Globalization.NumberStyles.None, null, out num))
             {
                 System.Windows.Forms.MessageBox.Show("정상적인 번호가 아닙니다..!");
             }
             else
             {
-                if (this.textBox_ReturnPhoneNo.Text.Length < 4)
+                if (text.Length < 4)
                 {
                     System.Windows.Forms.MessageBox.Show("정상적인 번호가 아닙니다..!");
                 }
                 else
                 {
-                    if (items.IndexOf(this.textBox_ReturnPhoneNo.Text) >= 0)
+                    if (items.IndexOf(text) >= 0)
                     {
                         System.Windows.Forms.MessageBox.Show("이미 등록된 번호입니다. ..!");
                     }
@@ -78,7 +78,7 @@ namespace SMSWidget
                         }
                         else
                         {
-                            items.Add(this.textBox_ReturnPhoneNo.Text);
+                            items.Add(text);
                         }
                     }
                 }

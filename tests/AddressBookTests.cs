@@ -317,5 +317,24 @@ namespace SMSWidget.Tests
             Assert.True(wnd.getRejectphoneList().ContainsKey("01099998888"));
             Assert.Equal(new[] { "a", "b" }, Items(Ui.Get<ComboBox>(wnd, "comboBox_SelectedAddrBook").Items));
         }
+
+        [Fact]
+        public void StartGoesOnWhenABookCannotBeDownloaded()
+        {
+            Fill(Ui.Start(), "a", "01011112222");
+            ClearFolder();
+            string blocked = Path.Combine(Dir, "demo-SMSWidget-ADDEGRP-a.dat");
+            Directory.CreateDirectory(blocked);
+            try
+            {
+                MainWnd wnd = Ui.Start();
+                Assert.Equal("서버에 연결되지 않았습니다. 네트웍을 확인하시기 바랍니다.", Ui.Get<ToolStripStatusLabel>(wnd, "toolStripStatusLabelReturnValue").Text);
+                Assert.False(File.Exists(Path.Combine(Dir, "demo-SMSWidget-ADDRGRP.dat")));
+            }
+            finally
+            {
+                Directory.Delete(blocked);
+            }
+        }
     }
 }

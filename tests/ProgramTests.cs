@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -32,6 +33,9 @@ namespace SMSWidget.Tests
             Assert.Equal("데모님의 충전금 : 10000.00원", Ui.Get<ToolStripStatusLabel>(wnd, "toolStripStatusLabelMoney").Text);
             Assert.Equal("123-456-789012", Ui.Get<TextBox>(wnd, "textBox_VirtualAccountInfo").Text);
             Assert.Equal(7, Ui.Get<TabControl>(wnd, "tabControl").TabPages.Count);
+            wnd.setReturnPhoneNoList(new ArrayList { "0211112222", "0233334444" });
+            Ui.Call(wnd, "MainWnd_FormClosing", wnd, null);
+            wnd.getReturnPhoneNoList().RemoveAt(1);
             Ui.Call(wnd, "MainWnd_FormClosing", wnd, null);
 
             string savedId = null;
@@ -42,6 +46,7 @@ namespace SMSWidget.Tests
                 form.Close();
             });
             Assert.Equal("demo", savedId);
+            Assert.Equal(new ArrayList { "0211112222" }, next.getReturnPhoneNoList());
             Assert.False(next.getbLoginResult());
         }
 

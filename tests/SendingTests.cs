@@ -3,12 +3,20 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace SMSWidget.Tests
 {
     public class SendingTests : IClassFixture<GatewayFixture>
     {
+        readonly GatewayFixture gateway;
+
+        public SendingTests(GatewayFixture gateway)
+        {
+            this.gateway = gateway;
+        }
+
         static MainWnd Compose(MainWnd wnd, string text, params string[] numbers)
         {
             Ui.Get<TextBox>(wnd, "textBox_SmsWiget").Text = text;
@@ -142,6 +150,21 @@ namespace SMSWidget.Tests
             List<string> texts = Send(wnd, DialogResult.No);
             Assert.Single(texts);
             Assert.Contains("충전금이 부족합니다", texts[0]);
+
+            // the gateway's fare went up after the login: it refuses the order, and the recipients stay
+            Ui.Get<TextBox>(wnd, "textBox_SmsWiget").Text = "hi";
+            JObject demo = Ui.Get<Dictionary<string, JObject>>(gateway.Server, "users")["demo"];
+            demo["smsfare"] = 50;
+            try
+            {
+                texts = Send(wnd);
+            }
+            finally
+            {
+                demo["smsfare"] = 20;
+            }
+            Assert.Equal("발송하지 못했습니다. 다시 시도하시기 바랍니다.", texts[1]);
+            Assert.Equal(201, wnd.getRcvPhoneNoList().Count);
         }
 
         [Fact]
@@ -169,6 +192,11 @@ namespace SMSWidget.Tests
             Ui.Click(wnd, "button_ClearContent_Click");
             Ui.Click(wnd, "button_SmsView_Click");
             Assert.Equal(2, list.Items.Count);
+            Assert.Equal(2, Ui.Dialogs(() =>
+            {
+                Ui.Click(wnd, "button_SetSmsFolder_Click");
+                Ui.Click(wnd, "button_DelSmsFolder_Click");
+            }).Count);
             list.Items[1].Focused = list.Items[1].Checked = true;
             Ui.Click(wnd, "button_SetSmsFolder_Click");
             Assert.Equal("second", text.Text);
@@ -204,6 +232,7 @@ namespace SMSWidget.Tests
         {
             MainWnd wnd = Compose(Ui.Start(), "detail", "01012345678", "0101234");
             Send(wnd);
+            Assert.Equal(new[] { "항목을 체크하신 후 다시 시도하시기 바랍니다." }, Ui.Dialogs(() => Ui.Click(wnd, "listView_Result_DoubleClick")));
             Row(wnd, "detail").Checked = true;
             foreach (string handler in new[] { "button_ResultDetail_Click", "listView_Result_DoubleClick" })
             {
