@@ -196,7 +196,10 @@ namespace SMSWidget
             }
             try
             {
-                new WebClient().UploadFile(url, filePath);
+                using (WebClient client = new WebClient())
+                {
+                    client.UploadFile(url, filePath);
+                }
             }
             catch (WebException)
             {

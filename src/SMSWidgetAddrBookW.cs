@@ -137,7 +137,7 @@ namespace SMSWidget
                     Hashtable iniHas = mainWnd.getphoneAddrBookGrpList();
                     String sSyncAddrBook = iniHas[label_NameAddrBook.Text].ToString();
 
-                    FileInfo info1 = new FileInfo(sSyncAddrBook);
+                    FileInfo info1 = new FileInfo(sHOMEDIRECTORY + "\\" + sSyncAddrBook);
 
                     DateTime dt1;
 
@@ -247,8 +247,8 @@ namespace SMSWidget
                             {
                                 try
                                 {
-                                    newlyAdded.Add(sPhoneNumber + "," + sName);
                                     GlobalObj.Add(sPhoneNumber + "," + sName, "");
+                                    newlyAdded.Add(sPhoneNumber + "," + sName);
 
                                 }
                                 catch (System.Exception)
@@ -282,8 +282,8 @@ namespace SMSWidget
                             {
                                 try
                                 {
-                                    newlyAdded.Add(sLine);
                                     GlobalObj.Add(sLine, "");
+                                    newlyAdded.Add(sLine);
 
                                 }
                                 catch (System.Exception)
@@ -419,7 +419,7 @@ namespace SMSWidget
             String fileName = sHOMEDIRECTORY + "\\"
                 + iniHas[label_NameAddrBook.Text].ToString();
             // Open a file and serialize the address book to it.
-            using (Stream stream = File.OpenWrite(fileName))
+            using (Stream stream = File.Create(fileName))
             {
                 formatter.Serialize(stream, GlobalObj);
             }
@@ -429,9 +429,17 @@ namespace SMSWidget
             //저장한 주소록 파일을 서버로 업로드한다.
             String str_AddrBookUrl = "userid=" + user.userid + "&type=addrgrp";
 
-            WebClient client = new WebClient();
-
-            byte[] response = client.UploadFile("http://sms.example/SMSSERVER/main/pcAddrFileUpload.do?" + str_AddrBookUrl, fileName);
+            try
+            {
+                using (WebClient client = new WebClient())
+                {
+                    byte[] response = client.UploadFile("http://sms.example/SMSSERVER/main/pcAddrFileUpload.do?" + str_AddrBookUrl, fileName);
+                }
+            }
+            catch (WebException)
+            {
+                MessageBox.Show("서버에 연결되지 않았습니다");
+            }
 
 
             Cursor.Current = Cursors.Default;
@@ -510,8 +518,8 @@ namespace SMSWidget
                             {
                                 try
                                 {
-                                    newlyAdded.Add(sLine);
                                     GlobalObj.Add(sLine, "");
+                                    newlyAdded.Add(sLine);
 
                                 }
                                 catch (System.Exception)
@@ -543,9 +551,8 @@ namespace SMSWidget
                     label_TotalCountAddrBook.Text = GlobalObj.Count + "건";
                     label_DupAddrBook.Text = newlyAdded.Count + "건 추가 , " + dup + "건 중복제거";
                 }
+                bSaveNeed = true;
             }
-
-            bSaveNeed = true;
         }
 
 
@@ -719,10 +726,11 @@ namespace SMSWidget
             String sReject = textBox_DirectInAddrBook.Text.Trim();
             double r;
             bool isNum = double.TryParse(sReject, out r);
+            int found = 0;
 
             if (isNum)
             {
-                for (int i = listView_AddrBook.Items.Count-1; -1 < i; i--)
+                for (int i = listView_AddrBook.Items.Count-1; found <= i; i--)
                 {
 
                     if (listView_AddrBook.Items[i].SubItems[2].Text.EndsWith(textBox_DirectInAddrBook.Text) )
@@ -732,6 +740,9 @@ namespace SMSWidget
                         listView_AddrBook.Items.Insert(0, fItem);
                         fItem.BackColor = Color.Gray;
                         fItem.Selected = true;
+                        // The rows above moved down one, so row i is looked at again.
+                        found++;
+                        i++;
                         
                         
                     }
@@ -740,7 +751,7 @@ namespace SMSWidget
 
             else
             {
-                for (int i = listView_AddrBook.Items.Count-1; -1 < i; i--)
+                for (int i = listView_AddrBook.Items.Count-1; found <= i; i--)
                 {
                     if (listView_AddrBook.Items[i].SubItems[3].Text.EndsWith(textBox_DirectInAddrBook.Text))
                     {
@@ -750,6 +761,8 @@ namespace SMSWidget
                         listView_AddrBook.Items.Insert(0, fItem);
                         fItem.BackColor = Color.Gray;
                         fItem.Selected = true;
+                        found++;
+                        i++;
                         
 
                     }

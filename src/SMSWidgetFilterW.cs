@@ -106,8 +106,8 @@ namespace SMSWidget
         }
 
         /// <summary>
-        /// Any failure, such as a missing or unreadable file, returns an empty table instead of
-        /// throwing.
+        /// Any failure, such as a missing or unreadable file, shows a message and returns null
+        /// instead of throwing, so that nothing is saved over the file.
         /// </summary>
         private Hashtable loadFromFile_BookFotFile(string filename)
         {
@@ -123,6 +123,8 @@ namespace SMSWidget
             }
             catch (Exception)
             {
+                MessageBox.Show("주소록 파일을 읽을 수 없습니다.");
+                return null;
             }
             return phoneAddrBookGrpList;
         }
@@ -135,12 +137,18 @@ namespace SMSWidget
             int phoneAddrFilterCount = 0;
             int phoneAddrSourceCount = 0;
 
-            // Both boxes must hold a listed group name, or the lookup gives null and ToString
-            // throws.
+            // Both boxes must hold a listed group name.
+            if (!phoneAddrBookGrpList.ContainsKey(textBox_SelectA.Text) || !phoneAddrBookGrpList.ContainsKey(textBox_SelectB.Text))
+            {
+                MessageBox.Show("주소록을 선택하세요");
+                return;
+            }
             string source_phone = phoneAddrBookGrpList[textBox_SelectA.Text].ToString();
             string filter = phoneAddrBookGrpList[textBox_SelectB.Text].ToString();
             phoneAddrSource = loadFromFile_BookFotFile(source_phone);
             phoneAddrFilter = loadFromFile_BookFotFile(filter);
+            if (phoneAddrSource == null || phoneAddrFilter == null)
+                return;
 
             // Example: A has 5 numbers, 2 of them also in B. The count is 2 and A is saved with 3.
             foreach (DictionaryEntry de in phoneAddrSource)
@@ -158,7 +166,7 @@ namespace SMSWidget
 
             BinaryFormatter serializer = new BinaryFormatter();
             string filename = this.sHOMEDIRECTORY + "\\" + source_phone;
-            using (FileStream fs = File.OpenWrite(filename))
+            using (FileStream fs = File.Create(filename))
             {
                 serializer.Serialize(fs, phoneAddrBookGrpListMerge);
             }
@@ -182,11 +190,18 @@ namespace SMSWidget
 
             // The local phoneAddrBookGrpList hides the field, so "this." is needed to reach the
             // group list.
+            if (!this.phoneAddrBookGrpList.ContainsKey(textBox_SelectA.Text) || !this.phoneAddrBookGrpList.ContainsKey(textBox_SelectB.Text))
+            {
+                MessageBox.Show("주소록을 선택하세요");
+                return;
+            }
             string files = this.phoneAddrBookGrpList[textBox_SelectA.Text].ToString();
             string files22 = this.phoneAddrBookGrpList[textBox_SelectB.Text].ToString();
 
             phoneAddrToMerge = loadFromFile_BookFotFile(files);
             phoneAddrBookGrpList = loadFromFile_BookFotFile(files22);
+            if (phoneAddrToMerge == null || phoneAddrBookGrpList == null)
+                return;
 
             foreach (DictionaryEntry de in phoneAddrBookGrpList)
             {

@@ -628,7 +628,7 @@ namespace SMSWidget
             BinaryFormatter bformatter = new BinaryFormatter();
             string filePath = sHOMEDIRECTORY + "\\" + mainWnd.sRcvPhoneNo_FileName;
 
-            using (FileStream stream = File.OpenWrite(filePath))
+            using (FileStream stream = File.Create(filePath))
             {
                 bformatter.Serialize(stream, GlobalObj);
             }
@@ -638,8 +638,17 @@ namespace SMSWidget
             string userid = user.userid;
             string param = "userid=" + userid + "&type=" + "reject";
 
-            WebClient _WebClient = new WebClient();
-            _WebClient.UploadFile("http://www.sms-service.example/SMSAPP/main/pcAddrFileUpload.do?" + param, filePath);
+            try
+            {
+                using (WebClient _WebClient = new WebClient())
+                {
+                    _WebClient.UploadFile("http://www.sms-service.example/SMSAPP/main/pcAddrFileUpload.do?" + param, filePath);
+                }
+            }
+            catch (WebException)
+            {
+                MessageBox.Show("서버에 연결되지 않았습니다");
+            }
 
 
             Cursor.Current = Cursors.Default;
@@ -719,8 +728,8 @@ namespace SMSWidget
                     label_DupReject.Text = arrayObj.Count + "건 추가 , " + dup + "건 중복제거";
                     label_TotalCountReject.Text = GlobalObj.Count + "건";
                 }
+                bSaveNeed = true;
             }
-            bSaveNeed = true;
         }
         // 수기로 번호입력하는 경우
         private void button_DirectInReject_Click(object sender, System.EventArgs e)
@@ -779,7 +788,8 @@ namespace SMSWidget
 
         private void button_SearchReject_Click(object sender, System.EventArgs e)
         {
-            for (int i = listView_Reject.Items.Count - 1; i > -1; i--)
+            int found = 0;
+            for (int i = listView_Reject.Items.Count - 1; i >= found; i--)
             {
                 if (listView_Reject.Items[i].SubItems[2].Text.EndsWith(textBox_DirectInReject.Text))
                 {
@@ -788,6 +798,9 @@ namespace SMSWidget
                     listView_Reject.Items.Insert(0,moveItem);
                     moveItem.BackColor = Color.Gray;
                     moveItem.Selected = true;
+                    // The rows above moved down one, so row i is looked at again.
+                    found++;
+                    i++;
                 }
             }
         }

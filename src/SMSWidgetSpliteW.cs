@@ -48,7 +48,7 @@ namespace SMSWidget
             string fileExpStr = System.IO.Path.GetExtension(fileName);
             // Output files are named from this path without its extension, so list.txt yields
             // list_1.txt to list_N.txt in the same folder. It is set before the extension
-            // check.
+            // check and cleared when the file is refused.
             gFileName = fileName.Substring(0, fileName.Length - fileExpStr.Length);
             label_Result.Text = "처리결과 :파일이 로딩됨";
             if (fileExpStr == ".txt")
@@ -62,8 +62,9 @@ namespace SMSWidget
                     string str2 = str1;
                     str1 = str2.Replace("-", "");
                     double n;
-                    // A blank line fails to parse, just like text, and ends the load. Numbers
-                    // read before it stay in splitesource.
+                    // A blank line is passed over. Text fails to parse and ends the load.
+                    if (str1.Length == 0)
+                        continue;
                     bool isNumeric = double.TryParse(str1, out n);
                     if (isNumeric)
                     {
@@ -72,15 +73,19 @@ namespace SMSWidget
                     }
                     else 
                     {
+                        f.Close();
+                        gFileName = null;
                         MessageBox.Show("지원하지 않는 형식의 파일입니다.");
                         return;
                     }
 
                 }
+                f.Close();
 
             }
             else 
             {
+                gFileName = null;
                 MessageBox.Show(".txt 확장자 파일을 지원합니다.");
                 return;
             }
@@ -114,8 +119,13 @@ namespace SMSWidget
                 return;
             }
 
-            // Non-integer text throws here, and 0 throws at the division below.
-            int splitCount = Convert.ToInt32(comboBox_SpliteCount.Text);
+            // Only the counts that the combo box lists, 1 to 20, can be split.
+            int splitCount;
+            if (!int.TryParse(comboBox_SpliteCount.Text, out splitCount) || splitCount < 1 || splitCount > comboBox_SpliteCount.Items.Count)
+            {
+                MessageBox.Show("분할개수를 입력하시기 바랍니다");
+                return;
+            }
             // 0 is the block split and 1 is the dealt split. Typed text that matches no item gives
             // -1, and then nothing is written.
             int spliteLogic = comboBox_SpliteLogic.SelectedIndex;

@@ -173,6 +173,33 @@ namespace SMSWidget.Tests
         }
 
         [Fact]
+        public void EditingWindowPastesANumberOnceFindsEveryMatchAndSavesAShorterBookWholeWithoutTheServer()
+        {
+            MainWnd wnd = Ui.Start();
+            Fill(wnd, "고객", "01011112222", "01033334444", "01055556666");
+            string[] found = null;
+            List<string> texts = Ui.Dialogs(() => Ui.Click(wnd, "button_AddrBookView_Click"), DialogResult.OK, form =>
+            {
+                Clipboard.SetText("01077771234\r\n01088881234\r\n01077771234");
+                Ui.Call(form, "listView_AddrBook_KeyDown", null, new KeyEventArgs(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V));
+                Assert.Equal("2건 추가 , 1건 중복제거", Ui.Get<Label>(form, "label_DupAddrBook").Text);
+                Ui.Get<TextBox>(form, "textBox_DirectInAddrBook").Text = "1234";
+                Ui.Click(form, "button_SearchAddrBook_Click");
+                ListView list = Ui.Get<ListView>(form, "listView_AddrBook");
+                found = new[] { list.Items[0].SubItems[2].Text, list.Items[1].SubItems[2].Text };
+                foreach (ListViewItem item in list.Items)
+                    item.Checked = !item.SubItems[2].Text.EndsWith("1234");
+                Ui.Click(form, "button_RemoveAddrBook_Click");
+                gateway.Server.Stop();
+                Ui.Click(form, "button_AddrBookClose_Click");
+            });
+            Assert.Equal(new[] { "01077771234", "01088881234" }, found);
+            Assert.Equal(new[] { "서버에 연결되지 않았습니다" }, texts);
+            Assert.Equal(new[] { "01077771234", "01088881234" }, Keys(Book("고객")));
+            Assert.True(Ui.HoldsOneTable(Path.Combine(Dir, "demo-SMSWidget-ADDEGRP-고객.dat")));
+        }
+
+        [Fact]
         public void FilesDroppedOnTheEditingWindowAreAdded()
         {
             MainWnd wnd = Ui.Start();
@@ -285,6 +312,7 @@ namespace SMSWidget.Tests
             Ui.Dialogs(() => Ui.Click(wnd, "button_FilterMerge_Click"), DialogResult.OK, form =>
             {
                 CheckedListBox list = Ui.Get<CheckedListBox>(form, "checkedListBox_Filter");
+                Assert.Equal(new[] { "주소록을 선택하세요", "주소록을 선택하세요" }, Ui.Dialogs(() => { Ui.Click(form, "button_Filter_Click"); Ui.Click(form, "button_Merge_Click"); }));
                 list.SetItemChecked(list.Items.IndexOf("f2"), true);
                 Ui.Click(form, "button_A_Click");
                 list.SetItemChecked(list.Items.IndexOf("f1"), true);
@@ -293,11 +321,18 @@ namespace SMSWidget.Tests
                 results[0] = Ui.Get<Label>(form, "label_FilterResult").Text;
                 Ui.Click(form, "button_Merge_Click");
                 results[1] = Ui.Get<Label>(form, "label_FilterResult").Text;
+                File.WriteAllText(Path.Combine(Dir, "demo-SMSWidget-ADDEGRP-f1.dat"), "01011111111");
+                Ui.Get<TextBox>(form, "textBox_SelectA").Text = "f1";
+                Ui.Get<TextBox>(form, "textBox_SelectB").Text = "f2";
+                Assert.Equal(new[] { "주소록 파일을 읽을 수 없습니다." }, Ui.Dialogs(() => Ui.Click(form, "button_Filter_Click")));
                 Ui.Click(form, "button_CancelFilter_Click");
             });
+            // MainWnd keeps the window undisposed; under Mono its finalizer fails once the test run ends.
+            Ui.Get<Form>(wnd, "FilterMergefrm").Dispose();
             Assert.Equal(new[] { "처리결과 : 1 건이 필터링 되었습니다", "처리결과 : 0건이 필터링되고3 건이 병합" }, results);
             Assert.Equal(new[] { "01011111111", "01022222222", "01033333333", "01044444444" }, Keys(Book("f2")));
             Assert.Contains("f2 , [4] 건", Items(Ui.Get<ComboBox>(wnd, "comboBox_AddrInRcvList").Items));
+            Assert.Equal("01011111111", File.ReadAllText(Path.Combine(Dir, "demo-SMSWidget-ADDEGRP-f1.dat")));
         }
 
         [Fact]

@@ -77,9 +77,18 @@ namespace SMSWidget.Tests
             Ui.Dialogs(() => Ui.Click(wnd, "FileSpliteToolStripMenuItem_Click"), onForm: form =>
             {
                 ((SMSWidgetSpliteW)form).LoadSourceFile(source);
+                // The loaded file is closed again, so it can be written.
+                File.AppendAllText(source, "");
                 loaded = Ui.Get<Label>(form, "label_Result").Text;
-                Ui.Get<ComboBox>(form, "comboBox_SpliteCount").Text = "3";
+                ComboBox count = Ui.Get<ComboBox>(form, "comboBox_SpliteCount");
                 ComboBox logic = Ui.Get<ComboBox>(form, "comboBox_SpliteLogic");
+                logic.SelectedIndex = 1;
+                foreach (string text in new[] { "abc", "0", "21" })
+                {
+                    count.Text = text;
+                    Assert.Equal(new[] { "분할개수를 입력하시기 바랍니다" }, Ui.Dialogs(() => Ui.Click(form, "button_Splite_Click")));
+                }
+                count.Text = "3";
                 logic.SelectedIndex = 0;
                 blocks = Split(form, dir);
                 logic.SelectedIndex = 1;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -8,6 +9,13 @@ namespace SMSWidget.Tests
 {
     public class RejectTests : IClassFixture<GatewayFixture>
     {
+        readonly GatewayFixture gateway;
+
+        public RejectTests(GatewayFixture gateway)
+        {
+            this.gateway = gateway;
+        }
+
         static string NumberFile(params string[] lines)
         {
             string file = Path.Combine(Path.GetTempPath(), "reject-" + Guid.NewGuid().ToString("N") + ".txt");
@@ -82,6 +90,13 @@ namespace SMSWidget.Tests
                     item.Checked = item.SubItems[2].Text == "01072000003";
                 Ui.Click(form, "button_RemoveReject_Click");
                 Assert.Equal("1건 삭제되었습니다.", added.Text);
+
+                Clipboard.SetText("01072001234\r\n01072011234");
+                Ui.Call(form, "listView_Reject_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.V));
+                box.Text = "1234";
+                Ui.Click(form, "button_SearchReject_Click");
+                ListView.ListViewItemCollection rows = Ui.Get<ListView>(form, "listView_Reject").Items;
+                Assert.Equal(new[] { "01072001234", "01072011234" }, new[] { rows[0].SubItems[2].Text, rows[1].SubItems[2].Text });
                 Ui.Click(form, "button_CloseReject_Click");
             });
 
@@ -90,6 +105,32 @@ namespace SMSWidget.Tests
             Assert.True(list.ContainsKey("01072000002"));
             Assert.False(list.ContainsKey("01072000003"));
             Assert.True(list.ContainsKey("01072000004"));
+        }
+
+        [Fact]
+        public void TheEditorSavesAShorterListWholeAndClosesWhenTheServerCannotBeReached()
+        {
+            MainWnd wnd = Ui.Start();
+            wnd.AddRejectFile(NumberFile("01073000001", "01073000002"));
+            gateway.Server.Stop();
+            List<string> texts;
+            try
+            {
+                texts = Ui.Dialogs(() => Ui.Click(wnd, "button_ViewEditReject_Click"), onForm: form =>
+                {
+                    foreach (ListViewItem item in Ui.Get<ListView>(form, "listView_Reject").Items)
+                        item.Checked = item.SubItems[2].Text == "01073000001";
+                    Ui.Click(form, "button_RemoveReject_Click");
+                    Ui.Click(form, "button_CloseReject_Click");
+                });
+            }
+            finally
+            {
+                gateway.Server.Start(GatewayFixture.Port);
+            }
+            Assert.Equal(new[] { "서버에 연결되지 않았습니다" }, texts);
+            Assert.True(Ui.HoldsOneTable(Path.Combine(Application.StartupPath, "demo-SMSWidget-RPN.dat")));
+            Assert.False(Ui.Start().getRejectphoneList().ContainsKey("01073000001"));
         }
     }
 }

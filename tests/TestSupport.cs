@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Gateway;
 using SMSWidget;
@@ -62,7 +64,8 @@ namespace SMSWidget.Tests
         /// <summary>
         /// Runs action; each window it opens modally is handed to onForm (outside the timer, so that
         /// onForm's own message boxes are answered too), and each message box is answered with
-        /// answer. Returns the message boxes' texts.
+        /// answer. Returns the message boxes' texts. What onForm throws hides its window, so that
+        /// ShowDialog returns, and is thrown again here.
         /// </summary>
         public static List<string> Dialogs(Action action, DialogResult answer = DialogResult.Yes, Action<Form> onForm = null)
         {
@@ -70,6 +73,7 @@ namespace SMSWidget.Tests
             HashSet<Form> seen = new HashSet<Form>();
             Timer timer = new Timer { Interval = 50 };
             int level = ++depth;
+            ExceptionDispatchInfo failure = null;
             timer.Tick += delegate
             {
                 if (level != depth)
@@ -85,7 +89,18 @@ namespace SMSWidget.Tests
                         form.DialogResult = answer;
                     }
                     else if (onForm != null)
-                        form.BeginInvoke(onForm, form);
+                        form.BeginInvoke((Action)delegate
+                        {
+                            try
+                            {
+                                onForm(form);
+                            }
+                            catch (Exception e)
+                            {
+                                failure = ExceptionDispatchInfo.Capture(e);
+                                form.Hide();
+                            }
+                        });
                 }
             };
             timer.Start();
@@ -98,7 +113,19 @@ namespace SMSWidget.Tests
                 timer.Dispose();
                 depth--;
             }
+            if (failure != null)
+                failure.Throw();
             return texts;
+        }
+
+        /// <summary>True when the file holds one serialized table and nothing after it.</summary>
+        public static bool HoldsOneTable(string file)
+        {
+            using (Stream stream = File.OpenRead(file))
+            {
+                new BinaryFormatter().Deserialize(stream);
+                return stream.Position == stream.Length;
+            }
         }
 
         /// <summary>How many Dialogs calls are running; only the innermost answers.</summary>
