@@ -15,20 +15,6 @@ namespace SMSWidget.Tests
             this.gateway = gateway;
         }
 
-        /// <summary>Runs action with the gateway stopped, as when the server can't be reached.</summary>
-        void Offline(Action action)
-        {
-            gateway.Server.Stop();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                gateway.Server.Start(GatewayFixture.Port);
-            }
-        }
-
         static string Status(MainWnd wnd)
         {
             return Ui.Get<ToolStripStatusLabel>(wnd, "toolStripStatusLabelReturnValue").Text;
@@ -48,7 +34,7 @@ namespace SMSWidget.Tests
             Assert.Equal(new[] { "기존 비밀번호와 새 비밀번호를 입력하세요" }, Ui.Dialogs(() => ChangePasswd(wnd, "", "new5678")));
             ChangePasswd(wnd, "wrong", "new5678");
             Assert.Equal("처리결과 :기존 비밀번호가 맞지 않습니다.", Status(wnd));
-            Offline(() => ChangePasswd(wnd, "demo1234", "new5678"));
+            gateway.Offline(() => ChangePasswd(wnd, "demo1234", "new5678"));
             Assert.Equal("서버에 연결되지 않았습니다", Status(wnd));
 
             ChangePasswd(wnd, "demo1234", "new5678");
@@ -129,7 +115,7 @@ namespace SMSWidget.Tests
             Assert.Equal(new[] { "문자위젯(SMSWidget) 버전 1.0.0.0\r\n\r\nSMSWidget_1.1.0.0.exe (1110016 bytes)\r\nSMSWidget_1.2.0.0.exe (1171456 bytes)\r\n" },
                 Ui.Dialogs(() => Ui.Click(wnd, "aboutToolStripMenuItem_Click")));
             string info = null;
-            Offline(() => info = wnd.getProgramInfo());
+            gateway.Offline(() => info = wnd.getProgramInfo());
             Assert.Equal("문자위젯(SMSWidget) 버전 1.0.0.0\r\n\r\n서버에 연결되지 않았습니다", info);
         }
 

@@ -112,22 +112,14 @@ namespace SMSWidget.Tests
         {
             MainWnd wnd = Ui.Start();
             wnd.AddRejectFile(NumberFile("01073000001", "01073000002"));
-            gateway.Server.Stop();
-            List<string> texts;
-            try
+            List<string> texts = null;
+            gateway.Offline(() => texts = Ui.Dialogs(() => Ui.Click(wnd, "button_ViewEditReject_Click"), onForm: form =>
             {
-                texts = Ui.Dialogs(() => Ui.Click(wnd, "button_ViewEditReject_Click"), onForm: form =>
-                {
-                    foreach (ListViewItem item in Ui.Get<ListView>(form, "listView_Reject").Items)
-                        item.Checked = item.SubItems[2].Text == "01073000001";
-                    Ui.Click(form, "button_RemoveReject_Click");
-                    Ui.Click(form, "button_CloseReject_Click");
-                });
-            }
-            finally
-            {
-                gateway.Server.Start(GatewayFixture.Port);
-            }
+                foreach (ListViewItem item in Ui.Get<ListView>(form, "listView_Reject").Items)
+                    item.Checked = item.SubItems[2].Text == "01073000001";
+                Ui.Click(form, "button_RemoveReject_Click");
+                Ui.Click(form, "button_CloseReject_Click");
+            }));
             Assert.Equal(new[] { "서버에 연결되지 않았습니다" }, texts);
             Assert.True(Ui.HoldsOneTable(Path.Combine(Application.StartupPath, "demo-SMSWidget-RPN.dat")));
             Assert.False(Ui.Start().getRejectphoneList().ContainsKey("01073000001"));

@@ -30,6 +30,20 @@ namespace SMSWidget.Tests
             Server.Start(Port);
         }
 
+        /// <summary>Runs action with the gateway stopped, as when the server can't be reached.</summary>
+        public void Offline(Action action)
+        {
+            Server.Stop();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Server.Start(Port);
+            }
+        }
+
         public void Dispose()
         {
             Server.Stop();
