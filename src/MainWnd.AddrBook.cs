@@ -76,7 +76,7 @@ namespace SMSWidget
             foreach (object item in new ArrayList(checkedListBox_AddrGrp.CheckedItems))
             {
                 string grpname = item.ToString();
-                if (!net.delAddrGrp(userObject.userid, grpname) && net.getRetCode() == -3)
+                if (!net.delAddrGrp(userObject.userid, grpname) && net.getRetCode() == (int)SmsApi.eRetCode.RC_EXCEPTION_ERR)
                 {
                     toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                     break;

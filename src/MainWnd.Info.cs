@@ -23,7 +23,7 @@ namespace SMSWidget
                 textBox_NewPasswd.Text = "";
                 setResultStatus("비밀번호가 변경되었습니다.");
             }
-            else if (net.getRetCode() == -3)
+            else if (net.getRetCode() == (int)SmsApi.eRetCode.RC_EXCEPTION_ERR)
             {
                 toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
             }

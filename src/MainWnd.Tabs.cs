@@ -255,7 +255,7 @@ namespace SMSWidget
                 else
                 {
                     int returnCode = net.getRetCode();
-                    if (returnCode == -3)
+                    if (returnCode == (int)SmsApi.eRetCode.RC_EXCEPTION_ERR)
                     {
                         toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                     }
@@ -281,7 +281,7 @@ namespace SMSWidget
                 else
                 {
                     int returnCode = net.getRetCode();
-                    if (returnCode == -3)
+                    if (returnCode == (int)SmsApi.eRetCode.RC_EXCEPTION_ERR)
                     {
                         toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                     }
@@ -318,7 +318,7 @@ namespace SMSWidget
                 else
                 {
                     int returnCode = net.getRetCode(); ;
-                    if (returnCode == -3)
+                    if (returnCode == (int)SmsApi.eRetCode.RC_EXCEPTION_ERR)
                     {
                         toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                     }
@@ -388,7 +388,7 @@ namespace SMSWidget
             else
             {
                 int returnCode = net.getRetCode();
-                if (returnCode == -3)
+                if (returnCode == (int)SmsApi.eRetCode.RC_EXCEPTION_ERR)
                 {
                     toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                 }
@@ -557,7 +557,7 @@ namespace SMSWidget
             else
             {
                 int returnCode = net.getRetCode();
-                if (returnCode == -3)
+                if (returnCode == (int)SmsApi.eRetCode.RC_EXCEPTION_ERR)
                 {
                     toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다. 네트웍을 확인하십시오.";
                 }
@@ -688,7 +688,7 @@ namespace SMSWidget
                 else
                 {
                     int returnCode = net.getRetCode();
-                    if (returnCode == -3)
+                    if (returnCode == (int)SmsApi.eRetCode.RC_EXCEPTION_ERR)
                     {
                         toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다. 네트웍을 확인하시기 바랍니다.";
                     }
@@ -748,7 +748,7 @@ namespace SMSWidget
             else
             {
                 int returnCode = net.getRetCode();
-                if (returnCode == -3)
+                if (returnCode == (int)SmsApi.eRetCode.RC_EXCEPTION_ERR)
                 {
                     toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다. 네트웍을 확인하시기 바랍니다.";
                 }
@@ -889,7 +889,7 @@ namespace SMSWidget
                             MessageBox.Show("발송진행 중인 건은 예약 취소 하실 수 없습니다. ");
                             break;
 
-                        case -3:
+                        case (int)SmsApi.eRetCode.RC_EXCEPTION_ERR:
                             toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                             break;
                     }
@@ -936,7 +936,7 @@ namespace SMSWidget
             else
             {
                 int returnCode = net.getRetCode();
-                if (returnCode == -3)
+                if (returnCode == (int)SmsApi.eRetCode.RC_EXCEPTION_ERR)
                 {
                     toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                 }

@@ -235,7 +235,7 @@ namespace SMSWidget
                 {
                     switch (net.getRetCode())
                     {
-                        case -3:
+                        case (int)SmsApi.eRetCode.RC_EXCEPTION_ERR:
                             this.toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                             break;
                         default:
@@ -300,7 +300,7 @@ namespace SMSWidget
             {
                 switch (net.getRetCode())
                 {
-                    case -3:
+                    case (int)SmsApi.eRetCode.RC_EXCEPTION_ERR:
                         this.toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                         break;
                     default:
@@ -331,7 +331,7 @@ namespace SMSWidget
             {
                 switch (net.getRetCode())
                 {
-                    case -3:
+                    case (int)SmsApi.eRetCode.RC_EXCEPTION_ERR:
                         this.toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                         break;
                     default:
@@ -538,7 +538,7 @@ namespace SMSWidget
             {
                 switch (net.getRetCode())
                 {
-                    case -3:
+                    case (int)SmsApi.eRetCode.RC_EXCEPTION_ERR:
                         this.toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                         break;
                     default:
@@ -622,7 +622,7 @@ namespace SMSWidget
             {
                 switch (net.getRetCode())
                 {
-                    case -3:
+                    case (int)SmsApi.eRetCode.RC_EXCEPTION_ERR:
                         this.toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                         break;
                     default:
@@ -703,7 +703,7 @@ namespace SMSWidget
                                     System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;               
                                     if (!bOrdered)
                                     {
-                                        if (net.getRetCode() == -3)
+                                        if (net.getRetCode() == (int)SmsApi.eRetCode.RC_EXCEPTION_ERR)
                                             this.toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";
                                         else
                                             MessageBox.Show("발송하지 못했습니다. 다시 시도하시기 바랍니다.");
