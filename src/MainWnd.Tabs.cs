@@ -512,9 +512,8 @@ namespace SMSWidget
         private void button_ResultQuery_Click(object sender, EventArgs e)
         {
             string selectedText = (string)comboBox_OptionResult.SelectedItem;
-            int find = -1;
 
-            find = comboBox_OptionResult.FindStringExact(selectedText);
+            int find = comboBox_OptionResult.FindStringExact(selectedText);
 
             DateTime now = DateTime.Now;
             DateTime yesterday = now.AddDays(-1);
@@ -568,9 +567,8 @@ namespace SMSWidget
         private void comboBox_OptionResult_SelectedIndexChanged(object sender, EventArgs e)
         {
             string selectedText = (string)comboBox_OptionResult.SelectedItem;
-            int find = -1;
 
-            find = comboBox_OptionResult.FindStringExact(selectedText);
+            int find = comboBox_OptionResult.FindStringExact(selectedText);
 
             DateTime now = DateTime.Now;
             DateTime yesterday = now.AddDays(-1);
@@ -603,7 +601,7 @@ namespace SMSWidget
         private void getAddrGrps()
         {
             int size = -1;
-            Hashtable saveGroupHashTable = new Hashtable();
+            Hashtable saveGroupHashTable;
             Cursor.Current = Cursors.WaitCursor;
             //파일체크 
             try {
@@ -794,9 +792,7 @@ namespace SMSWidget
             }
 
 
-            Form_ReservationW form_ReservationW = null;
-
-            form_ReservationW = new Form_ReservationW(this, order);
+            Form_ReservationW form_ReservationW = new Form_ReservationW(this, order);
             form_ReservationW.ShowDialog();
 
             button_ResultQuery_Click(sender, e);

@@ -439,8 +439,7 @@ namespace SMSWidget
                     bAutoSave = Convert.ToBoolean(key.GetValue("login_auto").ToString().Trim());
                     strMyId = (string)key.GetValue("login_id");
                     
-                    string tempReturnPhone = null;
-                    tempReturnPhone = (string)key.GetValue("ReturnPhone0");
+                    string tempReturnPhone = (string)key.GetValue("ReturnPhone0");
                     if (tempReturnPhone != null) ReturnPhoneNoList.Add(tempReturnPhone);
                     tempReturnPhone = (string)key.GetValue("ReturnPhone1");
                     if (tempReturnPhone != null) ReturnPhoneNoList.Add(tempReturnPhone);
@@ -670,9 +669,8 @@ namespace SMSWidget
                         Message1 = "발송예약하시겠습니까 ?";
                     }
 
-                int IntMsgType = 0;
                 String strLog = textBox_SmsWiget.Text.Replace("\r", "");
-                IntMsgType = Encoding.Default.GetByteCount(strLog);
+                int IntMsgType = Encoding.Default.GetByteCount(strLog);
                 if (IntMsgType > 80)
                 {
                     IntMsgType = 1;
@@ -711,8 +709,7 @@ namespace SMSWidget
                                     }
                                 }
                                 else return;
-                            ArrayList RetrunPhoneList = new ArrayList();
-                            RetrunPhoneList = ReturnPhoneNoList;
+                            ArrayList RetrunPhoneList = ReturnPhoneNoList;
                             if (RetrunPhoneList.IndexOf(comboBox_ReturnPhoneNo.Text) < 0 && comboBox_ReturnPhoneNo.Text.Length >= 4)
                             {
                                 if (RetrunPhoneList.Count == 10)
@@ -750,7 +747,6 @@ namespace SMSWidget
 
         private void comboBox_ReturnPhoneNo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string selectedPhoneNo = comboBox_ReturnPhoneNo.Text;
         }
         private void button_ReturnPhoneNo_Click(object sender, EventArgs e)
         {
