@@ -317,7 +317,7 @@ namespace SMSWidget
                 }
                 else
                 {
-                    int returnCode = net.getRetCode(); ;
+                    int returnCode = net.getRetCode();
                     if (returnCode == (int)SmsApi.eRetCode.RC_EXCEPTION_ERR)
                     {
                         toolStripStatusLabelReturnValue.Text = "서버에 연결되지 않았습니다";

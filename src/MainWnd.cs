@@ -480,7 +480,7 @@ namespace SMSWidget
                 Microsoft.Win32.RegistryKey key;
                 key = Registry.CurrentUser.OpenSubKey(strRegkey, true);
                 if (key == null) key = Registry.CurrentUser.CreateSubKey(strRegkey);
-                key.SetValue("login_auto", Convert.ToBoolean(bAutoSave));
+                key.SetValue("login_auto", bAutoSave);
                 key.SetValue("login_id", strMyId);
                 
                 string vresion = (Assembly.GetExecutingAssembly().GetName().Version).ToString();
