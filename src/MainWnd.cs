@@ -669,8 +669,8 @@ namespace SMSWidget
                         Message1 = "발송예약하시겠습니까 ?";
                     }
 
-                String strLog = textBox_SmsWiget.Text.Replace("\r", "");
-                int IntMsgType = Encoding.Default.GetByteCount(strLog);
+                String strMsg = textBox_SmsWiget.Text.Replace("\r", "");
+                int IntMsgType = Encoding.Default.GetByteCount(strMsg);
                 if (IntMsgType > 80)
                 {
                     IntMsgType = 1;
