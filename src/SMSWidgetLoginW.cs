@@ -29,7 +29,7 @@ namespace SMSWidget
 
         private void textBox_Passwd_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 button_Login_Click(sender, e);
