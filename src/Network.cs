@@ -17,8 +17,6 @@ namespace SMSWidget
         public const String SERVER_URL = "http://www.smsgateway.example/SMSAPI/";  // 메이저 서버
 
         private MainWnd wnd;
-        private WebClient wc;
-        private Thread th;
         private SMSWidgetLoginW SMSWidgetLoginW;
         private int retcode;
         private SMSWidgetResultDetailW sMSWidgetResultDetailW;
