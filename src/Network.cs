@@ -327,7 +327,6 @@ namespace SMSWidget
         #region 주소록 폴더 추가 API
         public bool setSmsFolder(SmsFolder smsfolder)
         {
-            Collection<object> smsfolders = new Collection<object>();
             string relativeUrl = "user/pcsetsmsfolder.do";
             String totalUrl = SERVER_URL + relativeUrl;
 
@@ -477,7 +476,6 @@ namespace SMSWidget
 
                 if (retcode > 0)
                 {
-                    SmsFolder smsfolder = new SmsFolder();
                     JArray result = (JArray)resultSet["result"];
                     IList<SmsFolder> smsfolderlist = JsonConvert.DeserializeObject<IList<SmsFolder>>(result.ToString());
                     foreach (SmsFolder smsfol in smsfolderlist)
@@ -503,7 +501,6 @@ namespace SMSWidget
         #region 주소록 폴더 삭제 API
         public Boolean delSmsFolder(int seqid)
         {
-            Collection<object> smsfolders = new Collection<object>();
             string relativeUrl = "user/pcdelsmsfolder.do";
             String totalUrl = SERVER_URL + relativeUrl;
 
@@ -589,7 +586,6 @@ namespace SMSWidget
         #region 주문등록 API
         public bool setOrder(Order order, Hashtable RcvPhoneNoList)
         {
-            Collection<object> orders = new Collection<object>();
             string relativeUrl = "user/pcsetorder.do";
             String totalUrl = SERVER_URL + relativeUrl;
 
@@ -685,7 +681,6 @@ namespace SMSWidget
         #region 주문 수정 API
         public Boolean modOrder(Order order)
         {
-            Collection<object> smsfolders = new Collection<object>();
             string relativeUrl = "user/pcmodorder.do";
             String totalUrl = SERVER_URL + relativeUrl;
 
@@ -774,7 +769,6 @@ namespace SMSWidget
         #region 주문 취소 API
         public Boolean delOrder(Order order)
         {
-            Collection<object> smsfolders = new Collection<object>();
             string relativeUrl = "user/pcdelorder.do";
             String totalUrl = SERVER_URL + relativeUrl;
 
@@ -933,7 +927,6 @@ namespace SMSWidget
 
                 if (retcode > 0)
                 {
-                    Order order = new Order();
                     JArray result = (JArray)resultSet["result"];
                     IList<Order> orderlist = JsonConvert.DeserializeObject<IList<Order>>(result.ToString());
                     foreach (Order ord in orderlist)
@@ -1026,7 +1019,6 @@ namespace SMSWidget
 
                 if (retcode > 0)
                 {
-                    SmsDetailStat smsstat = new SmsDetailStat();                    
                     JArray resultJa = (JArray)resultSet["result"];
                     IList<SmsDetailStat> results = JsonConvert.DeserializeObject<IList<SmsDetailStat>>(resultJa.ToString());
                     foreach (SmsDetailStat smsstatobj in results)
@@ -1120,7 +1112,6 @@ namespace SMSWidget
 
                 if (retcode > 0)
                 {
-                    MsgResult msgresult = new MsgResult();
                     JArray resultJa = (JArray)resultSet["result"];
                     IList<MsgResult> results = JsonConvert.DeserializeObject<IList<MsgResult>>(resultJa.ToString());
                     foreach (MsgResult msgresultobj in results)
@@ -1214,8 +1205,6 @@ namespace SMSWidget
 
                 if (retcode > 0)
                 {
-                    Download download = new Download();
-
                     JArray result = (JArray)resultSet["result"];
                     IList<Download> downloadlist = JsonConvert.DeserializeObject<IList<Download>>(result.ToString());
                     foreach (Download dnlobj in downloadlist)
@@ -1308,7 +1297,6 @@ namespace SMSWidget
 
                 if (retcode > 0)
                 {
-                    AddrGrp group = new AddrGrp();
                     JArray result = (JArray)resultSet["result"];
 
                     IList<AddrGrp> resultalls = JsonConvert.DeserializeObject<IList<AddrGrp>>(result.ToString());
