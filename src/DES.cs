@@ -16,11 +16,11 @@ namespace SMSWidget
             provider.IV = Encoding.ASCII.GetBytes(sKey);
             ICryptoTransform transform = provider.CreateEncryptor();
             MemoryStream stream = new MemoryStream();
-            CryptoStream stream2 = new CryptoStream(stream, transform, CryptoStreamMode.Write);
-            StreamWriter writer = new StreamWriter(stream2);
+            CryptoStream cryptoStream = new CryptoStream(stream, transform, CryptoStreamMode.Write);
+            StreamWriter writer = new StreamWriter(cryptoStream);
             writer.Write(sInput);
             writer.Close();
-            stream2.Close();
+            cryptoStream.Close();
             string str = Convert.ToBase64String(stream.ToArray());
             stream.Close();
             return str;
