@@ -3,7 +3,6 @@ namespace SMSWidget
     public class SMSWidgetReturnPhoneNoW : System.Windows.Forms.Form
     {
         private MainWnd mainWnd;
-        private SMSWidgetReturnPhoneNoW ReturnPhoneNofrm;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.CheckedListBox checkedListBox_ReturnPhoneNo;
@@ -23,7 +22,7 @@ namespace SMSWidget
         private void SMSWidgetReturnPhoneNoW_Load(object sender, System.EventArgs e)
         {
             this.checkedListBox_ReturnPhoneNo.Items.Clear();
-            System.Collections.ArrayList arrayList = new System.Collections.ArrayList();
+            System.Collections.ArrayList arrayList;
             arrayList = this.mainWnd.getReturnPhoneNoList();
             for (int i = 0; i < arrayList.Count; i++)
             {
@@ -38,7 +37,6 @@ namespace SMSWidget
             System.Collections.ArrayList arrayList_ReturnPhoneNo = new System.Collections.ArrayList();
             for (int i = 0; i < this.checkedListBox_ReturnPhoneNo.Items.Count; i++)
             {
-                string text = this.checkedListBox_ReturnPhoneNo.Items[i].ToString();
                 arrayList_ReturnPhoneNo.Add(this.checkedListBox_ReturnPhoneNo.Items[i].ToString());
             }
             this.mainWnd.setReturnPhoneNoList(arrayList_ReturnPhoneNo);
