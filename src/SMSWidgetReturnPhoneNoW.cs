@@ -47,7 +47,7 @@ namespace SMSWidget
         {
             this.Close();
         }
-        private void voidAddReturnPhoneNo_Click()
+        private void AddReturnPhoneNo()
         {
             System.Windows.Forms.CheckedListBox.ObjectCollection items = this.checkedListBox_ReturnPhoneNo.Items;
             string text = this.textBox_ReturnPhoneNo.Text.Trim();
@@ -87,7 +87,7 @@ namespace SMSWidget
         }
         private void button_AddReturnPhoneNo_Click(object sender, System.EventArgs e)
         {
-            this.voidAddReturnPhoneNo_Click();
+            this.AddReturnPhoneNo();
         }
         private void button_DelReturnPhoneNo_Click(object sender, System.EventArgs e)
         {
@@ -107,7 +107,7 @@ namespace SMSWidget
         {
             if (e.KeyChar == 13)
             {
-                this.voidAddReturnPhoneNo_Click();
+                this.AddReturnPhoneNo();
             }
         }
         protected override void Dispose(bool disposing)
