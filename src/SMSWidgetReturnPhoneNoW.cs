@@ -105,7 +105,7 @@ namespace SMSWidget
         }
         private void textBox_ReturnPhoneNo_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)System.Windows.Forms.Keys.Return)
             {
                 this.AddReturnPhoneNo();
             }
