@@ -59,8 +59,7 @@ namespace SMSWidget
                 while ((str = f.ReadLine()) != null)
                 {
                     string str1 = str.Trim();
-                    string str2 = str1;
-                    str1 = str2.Replace("-", "");
+                    str1 = str1.Replace("-", "");
                     double n;
                     // A blank line is passed over. Text fails to parse and ends the load.
                     if (str1.Length == 0)
@@ -147,7 +146,6 @@ namespace SMSWidget
                 ArrayList tmpsource1 = null;
                 for (m1 = 0; m1 < splitCount; m1++)
                 {
-                    tmpsource1 = sources[m1];
                     tmpsource1 = new ArrayList();
                     for (t = 0; t < remind; t++)
                     {
