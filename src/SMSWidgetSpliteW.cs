@@ -135,8 +135,8 @@ namespace SMSWidget
             int totalcount = splitesource.Count;
             // Quotient and remainder of the split: 23 numbers into 5 gives 4 per block with 3 left
             // over.
-            int remind = totalcount / splitCount;
-            int eqval = totalcount % splitCount;
+            int quotient = totalcount / splitCount;
+            int remainder = totalcount % splitCount;
             int m1 = 0;
             int cnt = 0;
             string tFileName=null;
@@ -147,7 +147,7 @@ namespace SMSWidget
                 for (m1 = 0; m1 < splitCount; m1++)
                 {
                     tmpsource1 = new ArrayList();
-                    for (t = 0; t < remind; t++)
+                    for (t = 0; t < quotient; t++)
                     {
                         tmpsource1.Add(splitesource[cnt].ToString());
                         cnt++;
@@ -180,7 +180,7 @@ namespace SMSWidget
 
                 // The leftover numbers go onto the last block, which tmpsource1 still holds after
                 // the loop. With 23 into 5, files 1 to 4 get 4 numbers and file 5 gets 7.
-                for (n = 0; n < eqval; n++)
+                for (n = 0; n < remainder; n++)
                 {
                     tmpsource1.Add(splitesource[cnt].ToString());
                     cnt++;
