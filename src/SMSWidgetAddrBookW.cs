@@ -231,8 +231,7 @@ namespace SMSWidget
                         sArray = sLine.Split('\t');
                         String sPhoneNumber = sArray[0].Trim();
                         String sName = sArray[1].Trim();
-                        String sChkStr = sPhoneNumber;
-                        sPhoneNumber = sChkStr.Replace("-", "");
+                        sPhoneNumber = sPhoneNumber.Replace("-", "");
 
                         double dPhoneNumber;
                         bool IsNumeric = double.TryParse(sPhoneNumber, out dPhoneNumber);
@@ -266,8 +265,7 @@ namespace SMSWidget
                     }
                     else
                     {
-                        String sChkStr = sLine;
-                        sLine = sChkStr.Replace("-", "");
+                        sLine = sLine.Replace("-", "");
 
                         double dPhoneNumber;
                         bool IsNumeric = double.TryParse(sLine, out dPhoneNumber);
@@ -408,7 +406,7 @@ namespace SMSWidget
 
             Cursor.Current = Cursors.WaitCursor;
 
-            Hashtable iniHas = new Hashtable();
+            Hashtable iniHas;
             iniHas = mainWnd.getphoneAddrBookGrpList();
             User user = mainWnd.getUserObject();
 
@@ -502,8 +500,7 @@ namespace SMSWidget
 
                         String sLine= line.Trim();
 
-                        String sChkStr = sLine;
-                        sLine = sChkStr.Replace("-", "");
+                        sLine = sLine.Replace("-", "");
 
                         double dPhoneNumber;
                         bool IsNumeric = double.TryParse(sLine, out dPhoneNumber);
