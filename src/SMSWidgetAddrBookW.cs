@@ -28,8 +28,6 @@ namespace SMSWidget
         private String sHOMEDIRECTORY;        
         private Hashtable GlobalObj = new Hashtable();
         private Boolean bSaveNeed;
-        private Boolean bFileLoaded;
-        private Boolean bDupChecked;
         private Boolean p;
         private ArrayList listBackgroundColor = new ArrayList();
 
@@ -431,7 +429,7 @@ namespace SMSWidget
             {
                 using (WebClient client = new WebClient())
                 {
-                    byte[] response = client.UploadFile("http://sms.example/SMSSERVER/main/pcAddrFileUpload.do?" + str_AddrBookUrl, fileName);
+                    client.UploadFile("http://sms.example/SMSSERVER/main/pcAddrFileUpload.do?" + str_AddrBookUrl, fileName);
                 }
             }
             catch (WebException)
