@@ -429,7 +429,7 @@ namespace SMSWidget
             {
                 using (WebClient client = new WebClient())
                 {
-                    client.UploadFile("http://sms.example/SMSSERVER/main/pcAddrFileUpload.do?" + str_AddrBookUrl, fileName);
+                    client.UploadFile(SERVER_URL + "main/pcAddrFileUpload.do?" + str_AddrBookUrl, fileName);
                 }
             }
             catch (WebException)
