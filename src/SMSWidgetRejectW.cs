@@ -478,7 +478,7 @@ namespace SMSWidget
             }
 
             Point pt = listView_Reject.PointToClient(new Point(e.X, e.Y)); // 마우스 x,y 좌표값
-            ListViewItem itemTarget = listView_Reject.GetItemAt(pt.X, pt.Y); // 마우스 커서가 위치한 곳의 아이템 구하기
+            listView_Reject.GetItemAt(pt.X, pt.Y); // 마우스 커서가 위치한 곳의 아이템 구하기
 
 
         }
@@ -582,7 +582,6 @@ namespace SMSWidget
 
                 }
 
-                int number = arrayObj.Count;
                 for (int i = 0; i < arrayObj.Count; i++)
                 {
                     string tmpRejectStr = arrayObj[i] as string;
@@ -710,7 +709,6 @@ namespace SMSWidget
 
                     }
 
-                    int number = arrayObj.Count;
                     for (int i = 0; i < arrayObj.Count; i++)
                     {
                         string tmpRejectStr = arrayObj[i] as string;
