@@ -131,8 +131,8 @@ namespace SMSWidget
 
         private void button_Filter_Click(object sender, EventArgs e)
         {
-            Hashtable phoneAddrSource = new Hashtable();
-            Hashtable phoneAddrFilter = new Hashtable();
+            Hashtable phoneAddrSource;
+            Hashtable phoneAddrFilter;
             Hashtable phoneAddrBookGrpListMerge = new Hashtable();
             int phoneAddrFilterCount = 0;
             int phoneAddrSourceCount = 0;
@@ -183,8 +183,8 @@ namespace SMSWidget
         /// </summary>
         private void button_Merge_Click(object sender, EventArgs e)
         {
-            Hashtable phoneAddrToMerge = new Hashtable();
-            Hashtable phoneAddrBookGrpList = new Hashtable();
+            Hashtable phoneAddrToMerge;
+            Hashtable phoneAddrBookGrpList;
             int phoneAddrMergeCount = 0;
             int phoneAddrAddCount = 0;
 
