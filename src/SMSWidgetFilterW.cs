@@ -195,11 +195,11 @@ namespace SMSWidget
                 MessageBox.Show("주소록을 선택하세요");
                 return;
             }
-            string files = this.phoneAddrBookGrpList[textBox_SelectA.Text].ToString();
-            string files22 = this.phoneAddrBookGrpList[textBox_SelectB.Text].ToString();
+            string fileA = this.phoneAddrBookGrpList[textBox_SelectA.Text].ToString();
+            string fileB = this.phoneAddrBookGrpList[textBox_SelectB.Text].ToString();
 
-            phoneAddrToMerge = loadFromFile_BookFotFile(files);
-            phoneAddrBookGrpList = loadFromFile_BookFotFile(files22);
+            phoneAddrToMerge = loadFromFile_BookFotFile(fileA);
+            phoneAddrBookGrpList = loadFromFile_BookFotFile(fileB);
             if (phoneAddrToMerge == null || phoneAddrBookGrpList == null)
                 return;
 
@@ -217,7 +217,7 @@ namespace SMSWidget
             }
 
             BinaryFormatter serializer = new BinaryFormatter();
-            string filename = this.sHOMEDIRECTORY + "\\" + files;
+            string filename = this.sHOMEDIRECTORY + "\\" + fileA;
             using (FileStream fs = File.OpenWrite(filename))
             {
                 serializer.Serialize(fs, phoneAddrToMerge);
