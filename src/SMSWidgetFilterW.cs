@@ -184,12 +184,10 @@ namespace SMSWidget
         private void button_Merge_Click(object sender, EventArgs e)
         {
             Hashtable phoneAddrToMerge;
-            Hashtable phoneAddrBookGrpList;
+            Hashtable phoneAddrMergeFrom;
             int phoneAddrMergeCount = 0;
             int phoneAddrAddCount = 0;
 
-            // The local phoneAddrBookGrpList hides the field, so "this." is needed to reach the
-            // group list.
             if (!this.phoneAddrBookGrpList.ContainsKey(textBox_SelectA.Text) || !this.phoneAddrBookGrpList.ContainsKey(textBox_SelectB.Text))
             {
                 MessageBox.Show("주소록을 선택하세요");
@@ -199,11 +197,11 @@ namespace SMSWidget
             string fileB = this.phoneAddrBookGrpList[textBox_SelectB.Text].ToString();
 
             phoneAddrToMerge = loadFromFile_BookFotFile(fileA);
-            phoneAddrBookGrpList = loadFromFile_BookFotFile(fileB);
-            if (phoneAddrToMerge == null || phoneAddrBookGrpList == null)
+            phoneAddrMergeFrom = loadFromFile_BookFotFile(fileB);
+            if (phoneAddrToMerge == null || phoneAddrMergeFrom == null)
                 return;
 
-            foreach (DictionaryEntry de in phoneAddrBookGrpList)
+            foreach (DictionaryEntry de in phoneAddrMergeFrom)
             {
                 if (phoneAddrToMerge.Contains(de.Key.ToString()))
                 {
