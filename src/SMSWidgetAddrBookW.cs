@@ -28,7 +28,6 @@ namespace SMSWidget
         private String sHOMEDIRECTORY;        
         private Hashtable GlobalObj = new Hashtable();
         private Boolean bSaveNeed;
-        private Boolean p;
         private ArrayList listBackgroundColor = new ArrayList();
 
         
@@ -53,7 +52,6 @@ namespace SMSWidget
             
             sHOMEDIRECTORY = Application.StartupPath;
             label_NameAddrBook.Text = mainWnd.gettextBox_DisplayAddrBook();
-            this.p = p;
 
 		
             if (p)

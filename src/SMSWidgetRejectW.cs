@@ -46,7 +46,6 @@ namespace SMSWidget
 
         private MainWnd mainWnd = null;
         private int curCount;
-        private bool deleted = false;
 
         Hashtable GlobalObj = new Hashtable();
         private bool bSaveNeed = false;
@@ -824,7 +823,6 @@ namespace SMSWidget
                 MessageBox.Show("선택된 항목이 없습니다. 선택 후 삭제하십시오");
                 return;
             }
-            deleted = true;
             
             label_DupReject.Text = "";
             bSaveNeed = true;
