@@ -559,9 +559,6 @@ namespace SMSWidget
         private void button_DirectInAddrBook_Click(object sender, System.EventArgs e)
         {
 
-            int exist = 0;
-            int direct = 0;
-
             curCount = listView_AddrBook.Items.Count;
             String sReject = textBox_DirectInAddrBook.Text.Trim();
 
@@ -586,7 +583,6 @@ namespace SMSWidget
 
                     if (searchPhone(sPhone))
                     {
-                        exist++;
                         label_DupAddrBook.Text = "이미 등록된 번호입니다.";
                         System.Console.Beep(2000, 500);
 
@@ -601,7 +597,6 @@ namespace SMSWidget
                         itemx.SubItems.Add(sName);
                         listView_AddrBook.Items.AddRange(new ListViewItem[] { itemx });
                         GlobalObj.Add(sPhone + "," + sName, "");
-                        direct++;
                     }
                 }
                 else
@@ -641,7 +636,6 @@ namespace SMSWidget
                         itemx.SubItems.Add("");
                         listView_AddrBook.Items.AddRange(new ListViewItem[] { itemx });
                         GlobalObj.Add(sReject, sReject);
-                        direct++;
                     }
                 }
                 else

@@ -135,7 +135,6 @@ namespace SMSWidget
             Hashtable phoneAddrFilter;
             Hashtable phoneAddrBookGrpListMerge = new Hashtable();
             int phoneAddrFilterCount = 0;
-            int phoneAddrSourceCount = 0;
 
             // Both boxes must hold a listed group name.
             if (!phoneAddrBookGrpList.ContainsKey(textBox_SelectA.Text) || !phoneAddrBookGrpList.ContainsKey(textBox_SelectB.Text))
@@ -161,7 +160,6 @@ namespace SMSWidget
                 {
                     phoneAddrBookGrpListMerge.Add(de.Key, de.Value);
                 }
-                phoneAddrSourceCount += 1;
             }
 
             BinaryFormatter serializer = new BinaryFormatter();

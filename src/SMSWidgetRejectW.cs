@@ -731,7 +731,6 @@ namespace SMSWidget
         // 수기로 번호입력하는 경우
         private void button_DirectInReject_Click(object sender, System.EventArgs e)
         {
-            int dup = 0;
             int real = 0;
             string tmpStr = textBox_DirectInReject.Text.Trim();
 
@@ -760,7 +759,6 @@ namespace SMSWidget
 
                     if (GlobalObj.Contains(tmpStr))
                     {
-                        dup++;
                         label_Result.Text = ("이미 수신대상자에 등록된 번호 입니다.");
                     }
                     else
