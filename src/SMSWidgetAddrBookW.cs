@@ -28,9 +28,6 @@ namespace SMSWidget
         private String sHOMEDIRECTORY;        
         private Hashtable GlobalObj = new Hashtable();
         private Boolean bSaveNeed;
-        private Boolean bFileLoaded;
-        private Boolean bDupChecked;
-        private Boolean p;
         private ArrayList listBackgroundColor = new ArrayList();
 
         
@@ -55,7 +52,6 @@ namespace SMSWidget
             
             sHOMEDIRECTORY = Application.StartupPath;
             label_NameAddrBook.Text = mainWnd.gettextBox_DisplayAddrBook();
-            this.p = p;
 
 		
             if (p)
@@ -231,8 +227,7 @@ namespace SMSWidget
                         sArray = sLine.Split('\t');
                         String sPhoneNumber = sArray[0].Trim();
                         String sName = sArray[1].Trim();
-                        String sChkStr = sPhoneNumber;
-                        sPhoneNumber = sChkStr.Replace("-", "");
+                        sPhoneNumber = sPhoneNumber.Replace("-", "");
 
                         double dPhoneNumber;
                         bool IsNumeric = double.TryParse(sPhoneNumber, out dPhoneNumber);
@@ -266,8 +261,7 @@ namespace SMSWidget
                     }
                     else
                     {
-                        String sChkStr = sLine;
-                        sLine = sChkStr.Replace("-", "");
+                        sLine = sLine.Replace("-", "");
 
                         double dPhoneNumber;
                         bool IsNumeric = double.TryParse(sLine, out dPhoneNumber);
@@ -408,7 +402,7 @@ namespace SMSWidget
 
             Cursor.Current = Cursors.WaitCursor;
 
-            Hashtable iniHas = new Hashtable();
+            Hashtable iniHas;
             iniHas = mainWnd.getphoneAddrBookGrpList();
             User user = mainWnd.getUserObject();
 
@@ -433,7 +427,7 @@ namespace SMSWidget
             {
                 using (WebClient client = new WebClient())
                 {
-                    byte[] response = client.UploadFile("http://sms.example/SMSSERVER/main/pcAddrFileUpload.do?" + str_AddrBookUrl, fileName);
+                    client.UploadFile(SERVER_URL + "main/pcAddrFileUpload.do?" + str_AddrBookUrl, fileName);
                 }
             }
             catch (WebException)
@@ -502,8 +496,7 @@ namespace SMSWidget
 
                         String sLine= line.Trim();
 
-                        String sChkStr = sLine;
-                        sLine = sChkStr.Replace("-", "");
+                        sLine = sLine.Replace("-", "");
 
                         double dPhoneNumber;
                         bool IsNumeric = double.TryParse(sLine, out dPhoneNumber);
@@ -566,9 +559,6 @@ namespace SMSWidget
         private void button_DirectInAddrBook_Click(object sender, System.EventArgs e)
         {
 
-            int exist = 0;
-            int direct = 0;
-
             curCount = listView_AddrBook.Items.Count;
             String sReject = textBox_DirectInAddrBook.Text.Trim();
 
@@ -593,7 +583,6 @@ namespace SMSWidget
 
                     if (searchPhone(sPhone))
                     {
-                        exist++;
                         label_DupAddrBook.Text = "이미 등록된 번호입니다.";
                         System.Console.Beep(2000, 500);
 
@@ -608,7 +597,6 @@ namespace SMSWidget
                         itemx.SubItems.Add(sName);
                         listView_AddrBook.Items.AddRange(new ListViewItem[] { itemx });
                         GlobalObj.Add(sPhone + "," + sName, "");
-                        direct++;
                     }
                 }
                 else
@@ -648,7 +636,6 @@ namespace SMSWidget
                         itemx.SubItems.Add("");
                         listView_AddrBook.Items.AddRange(new ListViewItem[] { itemx });
                         GlobalObj.Add(sReject, sReject);
-                        direct++;
                     }
                 }
                 else

@@ -131,11 +131,10 @@ namespace SMSWidget
 
         private void button_Filter_Click(object sender, EventArgs e)
         {
-            Hashtable phoneAddrSource = new Hashtable();
-            Hashtable phoneAddrFilter = new Hashtable();
+            Hashtable phoneAddrSource;
+            Hashtable phoneAddrFilter;
             Hashtable phoneAddrBookGrpListMerge = new Hashtable();
             int phoneAddrFilterCount = 0;
-            int phoneAddrSourceCount = 0;
 
             // Both boxes must hold a listed group name.
             if (!phoneAddrBookGrpList.ContainsKey(textBox_SelectA.Text) || !phoneAddrBookGrpList.ContainsKey(textBox_SelectB.Text))
@@ -161,7 +160,6 @@ namespace SMSWidget
                 {
                     phoneAddrBookGrpListMerge.Add(de.Key, de.Value);
                 }
-                phoneAddrSourceCount += 1;
             }
 
             BinaryFormatter serializer = new BinaryFormatter();
@@ -183,27 +181,25 @@ namespace SMSWidget
         /// </summary>
         private void button_Merge_Click(object sender, EventArgs e)
         {
-            Hashtable phoneAddrToMerge = new Hashtable();
-            Hashtable phoneAddrBookGrpList = new Hashtable();
+            Hashtable phoneAddrToMerge;
+            Hashtable phoneAddrMergeFrom;
             int phoneAddrMergeCount = 0;
             int phoneAddrAddCount = 0;
 
-            // The local phoneAddrBookGrpList hides the field, so "this." is needed to reach the
-            // group list.
             if (!this.phoneAddrBookGrpList.ContainsKey(textBox_SelectA.Text) || !this.phoneAddrBookGrpList.ContainsKey(textBox_SelectB.Text))
             {
                 MessageBox.Show("주소록을 선택하세요");
                 return;
             }
-            string files = this.phoneAddrBookGrpList[textBox_SelectA.Text].ToString();
-            string files22 = this.phoneAddrBookGrpList[textBox_SelectB.Text].ToString();
+            string fileA = this.phoneAddrBookGrpList[textBox_SelectA.Text].ToString();
+            string fileB = this.phoneAddrBookGrpList[textBox_SelectB.Text].ToString();
 
-            phoneAddrToMerge = loadFromFile_BookFotFile(files);
-            phoneAddrBookGrpList = loadFromFile_BookFotFile(files22);
-            if (phoneAddrToMerge == null || phoneAddrBookGrpList == null)
+            phoneAddrToMerge = loadFromFile_BookFotFile(fileA);
+            phoneAddrMergeFrom = loadFromFile_BookFotFile(fileB);
+            if (phoneAddrToMerge == null || phoneAddrMergeFrom == null)
                 return;
 
-            foreach (DictionaryEntry de in phoneAddrBookGrpList)
+            foreach (DictionaryEntry de in phoneAddrMergeFrom)
             {
                 if (phoneAddrToMerge.Contains(de.Key.ToString()))
                 {
@@ -217,7 +213,7 @@ namespace SMSWidget
             }
 
             BinaryFormatter serializer = new BinaryFormatter();
-            string filename = this.sHOMEDIRECTORY + "\\" + files;
+            string filename = this.sHOMEDIRECTORY + "\\" + fileA;
             using (FileStream fs = File.OpenWrite(filename))
             {
                 serializer.Serialize(fs, phoneAddrToMerge);

@@ -46,7 +46,6 @@ namespace SMSWidget
 
         private MainWnd mainWnd = null;
         private int curCount;
-        private bool deleted = false;
 
         Hashtable GlobalObj = new Hashtable();
         private bool bSaveNeed = false;
@@ -478,7 +477,7 @@ namespace SMSWidget
             }
 
             Point pt = listView_Reject.PointToClient(new Point(e.X, e.Y)); // 마우스 x,y 좌표값
-            ListViewItem itemTarget = listView_Reject.GetItemAt(pt.X, pt.Y); // 마우스 커서가 위치한 곳의 아이템 구하기
+            listView_Reject.GetItemAt(pt.X, pt.Y); // 마우스 커서가 위치한 곳의 아이템 구하기
 
 
         }
@@ -582,7 +581,6 @@ namespace SMSWidget
 
                 }
 
-                int number = arrayObj.Count;
                 for (int i = 0; i < arrayObj.Count; i++)
                 {
                     string tmpRejectStr = arrayObj[i] as string;
@@ -710,7 +708,6 @@ namespace SMSWidget
 
                     }
 
-                    int number = arrayObj.Count;
                     for (int i = 0; i < arrayObj.Count; i++)
                     {
                         string tmpRejectStr = arrayObj[i] as string;
@@ -734,7 +731,6 @@ namespace SMSWidget
         // 수기로 번호입력하는 경우
         private void button_DirectInReject_Click(object sender, System.EventArgs e)
         {
-            int dup = 0;
             int real = 0;
             string tmpStr = textBox_DirectInReject.Text.Trim();
 
@@ -763,7 +759,6 @@ namespace SMSWidget
 
                     if (GlobalObj.Contains(tmpStr))
                     {
-                        dup++;
                         label_Result.Text = ("이미 수신대상자에 등록된 번호 입니다.");
                     }
                     else
@@ -826,7 +821,6 @@ namespace SMSWidget
                 MessageBox.Show("선택된 항목이 없습니다. 선택 후 삭제하십시오");
                 return;
             }
-            deleted = true;
             
             label_DupReject.Text = "";
             bSaveNeed = true;
