@@ -560,12 +560,12 @@ namespace SMSWidget
         {
 
             curCount = listView_AddrBook.Items.Count;
-            String sReject = textBox_DirectInAddrBook.Text.Trim();
+            String sDirectIn = textBox_DirectInAddrBook.Text.Trim();
 
-            if (sReject.IndexOf(",") != -1)
+            if (sDirectIn.IndexOf(",") != -1)
             {
 
-                String[] sArray = sReject.Split(',');
+                String[] sArray = sDirectIn.Split(',');
                 String sPhone = sArray[0].Trim();
                 String sName = sArray[1].Trim();
 
@@ -610,18 +610,18 @@ namespace SMSWidget
             else
             {
                 double r;
-                bool isNum = double.TryParse(sReject, out r);
+                bool isNum = double.TryParse(sDirectIn, out r);
 
                 if (isNum)
                 {
-                    if (sReject.Length < 4)
+                    if (sDirectIn.Length < 4)
                     {
                         MessageBox.Show("정상적인 번호가 아닙니다..! \n 입력예) '01000001234' 또는 '01000001235,홍길동'");
                         System.Console.Beep(2000, 500);
 
                         return;
                     }
-                    if (searchPhone(sReject))
+                    if (searchPhone(sDirectIn))
                     {
                         label_DupAddrBook.Text = "이미 등록된 번호입니다.";
                         System.Console.Beep(2000, 500);
@@ -632,10 +632,10 @@ namespace SMSWidget
                     {
                         ListViewItem itemx = new ListViewItem("", 0);
                         itemx.SubItems.Add(curCount.ToString());
-                        itemx.SubItems.Add(sReject);
+                        itemx.SubItems.Add(sDirectIn);
                         itemx.SubItems.Add("");
                         listView_AddrBook.Items.AddRange(new ListViewItem[] { itemx });
-                        GlobalObj.Add(sReject, sReject);
+                        GlobalObj.Add(sDirectIn, sDirectIn);
                     }
                 }
                 else
@@ -710,9 +710,9 @@ namespace SMSWidget
         private void button_SearchAddrBook_Click(object sender, EventArgs e)
         {
 
-            String sReject = textBox_DirectInAddrBook.Text.Trim();
+            String sDirectIn = textBox_DirectInAddrBook.Text.Trim();
             double r;
-            bool isNum = double.TryParse(sReject, out r);
+            bool isNum = double.TryParse(sDirectIn, out r);
             int found = 0;
 
             if (isNum)

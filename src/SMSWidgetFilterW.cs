@@ -111,14 +111,14 @@ namespace SMSWidget
         /// </summary>
         private Hashtable loadFromFile_BookFotFile(string filename)
         {
-            Hashtable phoneAddrBookGrpList = new Hashtable();
+            Hashtable phoneAddrBook = new Hashtable();
             try
             {
                 BinaryFormatter deserializer = new BinaryFormatter();
                 filename = this.sHOMEDIRECTORY + "\\" + filename;
                 using (FileStream fs = File.OpenRead(filename))
                 {
-                    phoneAddrBookGrpList = (Hashtable)deserializer.Deserialize(fs);
+                    phoneAddrBook = (Hashtable)deserializer.Deserialize(fs);
                 }
             }
             catch (Exception)
@@ -126,14 +126,14 @@ namespace SMSWidget
                 MessageBox.Show("주소록 파일을 읽을 수 없습니다.");
                 return null;
             }
-            return phoneAddrBookGrpList;
+            return phoneAddrBook;
         }
 
         private void button_Filter_Click(object sender, EventArgs e)
         {
             Hashtable phoneAddrSource;
             Hashtable phoneAddrFilter;
-            Hashtable phoneAddrBookGrpListMerge = new Hashtable();
+            Hashtable phoneAddrFiltered = new Hashtable();
             int phoneAddrFilterCount = 0;
 
             // Both boxes must hold a listed group name.
@@ -158,7 +158,7 @@ namespace SMSWidget
                 }
                 else
                 {
-                    phoneAddrBookGrpListMerge.Add(de.Key, de.Value);
+                    phoneAddrFiltered.Add(de.Key, de.Value);
                 }
             }
 
@@ -166,7 +166,7 @@ namespace SMSWidget
             string filename = this.sHOMEDIRECTORY + "\\" + source_phone;
             using (FileStream fs = File.Create(filename))
             {
-                serializer.Serialize(fs, phoneAddrBookGrpListMerge);
+                serializer.Serialize(fs, phoneAddrFiltered);
             }
 
             // Runs only after A's file is written, so the main window is refreshed from the new
